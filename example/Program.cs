@@ -1,0 +1,16 @@
+// The library's example: a console program that plays the host app's part and uses each binding's jobs.
+using System;
+
+static class Program
+{
+	static int Main (string [] args)
+	{
+		string part = args.Length > 0 ? args [0] : "";
+		var rest = args.Length > 1 ? args [1..] : Array.Empty<string> ();
+		switch (part) {
+		case "transcode": return TranscodeExample.Run (rest);
+		}
+		Console.Error.WriteLine ("usage: example transcode INPUT.mp4 OUTPUT.mp4");
+		return 2;
+	}
+}
