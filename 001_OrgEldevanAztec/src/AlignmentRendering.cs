@@ -2,7 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 using Org.Eldevan.Aztec;
-using Org.Eldevan.Aztec.Interfaces;
 
 namespace Org.Eldevan.Aztec {
 

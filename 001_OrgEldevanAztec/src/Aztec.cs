@@ -10,9 +10,6 @@ using Android.Widget;
 using Org.Eldevan.Aztec.Toolbar;
 using Org.Eldevan.Aztec.Formatting;
 using Android.Content;
-using Org.Eldevan.Aztec.Exceptions;
-using Org.Eldevan.Aztec.Gutenberg;
-using Org.Eldevan.Aztec.Interfaces;
 using Android.App;
 using Android.Views;
 using Org.Eldevan.Aztec.Util;
@@ -70,10 +67,10 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_addPlugin_Lorg_eldevan_aztec_plugins_IAztecPlugin_ == IntPtr.Zero)
 				id_addPlugin_Lorg_eldevan_aztec_plugins_IAztecPlugin_ = JNIEnv.GetMethodID (class_ref, "addPlugin", "(Lorg/eldevan/aztec/plugins/IAztecPlugin;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			JValue* __args = stackalloc JValue [1];
 			// A null plugin goes to Java as a null reference. Any other value must derive from
 			// Java.Lang.Object, or this cast throws InvalidCastException before the call is made.
-			__args [0] = new JniArgumentValue (plugin == null ? IntPtr.Zero : ((global::Java.Lang.Object) plugin).Handle);
+			__args [0] = new JValue (plugin == null ? IntPtr.Zero : ((global::Java.Lang.Object) plugin).Handle);
 			// GetObject takes over the local reference Java returns (TransferLocalRef) and
 			// releases it. Nothing here may delete that reference again.
 			global::Org.Eldevan.Aztec.Aztec __ret;
@@ -118,8 +115,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setAztecKeyListener_Lorg_eldevan_aztec_AztecText_OnAztecKeyListener_ == IntPtr.Zero)
 				id_setAztecKeyListener_Lorg_eldevan_aztec_AztecText_OnAztecKeyListener_ = JNIEnv.GetMethodID (class_ref, "setAztecKeyListener", "(Lorg/eldevan/aztec/AztecText$OnAztecKeyListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (aztecKeyListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) aztecKeyListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (aztecKeyListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) aztecKeyListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setAztecKeyListener_Lorg_eldevan_aztec_AztecText_OnAztecKeyListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -142,8 +139,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setHistoryListener_Lorg_eldevan_aztec_IHistoryListener_ == IntPtr.Zero)
 				id_setHistoryListener_Lorg_eldevan_aztec_IHistoryListener_ = JNIEnv.GetMethodID (class_ref, "setHistoryListener", "(Lorg/eldevan/aztec/IHistoryListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (historyListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) historyListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (historyListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) historyListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setHistoryListener_Lorg_eldevan_aztec_IHistoryListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -163,8 +160,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setImageGetter_Lorg_eldevan_aztec_Html_ImageGetter_ == IntPtr.Zero)
 				id_setImageGetter_Lorg_eldevan_aztec_Html_ImageGetter_ = JNIEnv.GetMethodID (class_ref, "setImageGetter", "(Lorg/eldevan/aztec/Html$ImageGetter;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (imageGetter == null ? IntPtr.Zero : ((global::Java.Lang.Object) imageGetter).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (imageGetter == null ? IntPtr.Zero : ((global::Java.Lang.Object) imageGetter).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setImageGetter_Lorg_eldevan_aztec_Html_ImageGetter_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -185,8 +182,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setLinkTapEnabled_Z == IntPtr.Zero)
 				id_setLinkTapEnabled_Z = JNIEnv.GetMethodID (class_ref, "setLinkTapEnabled", "(Z)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (isLinkTapEnabled);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (isLinkTapEnabled);
 			// A bool carries no managed object, so unlike the other setters this one needs no
 			// GC.KeepAlive after the call.
 			if (GetType () == ThresholdType)
@@ -206,8 +203,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnAudioTappedListener_Lorg_eldevan_aztec_AztecText_OnAudioTappedListener_ == IntPtr.Zero)
 				id_setOnAudioTappedListener_Lorg_eldevan_aztec_AztecText_OnAudioTappedListener_ = JNIEnv.GetMethodID (class_ref, "setOnAudioTappedListener", "(Lorg/eldevan/aztec/AztecText$OnAudioTappedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onAudioTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onAudioTappedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onAudioTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onAudioTappedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnAudioTappedListener_Lorg_eldevan_aztec_AztecText_OnAudioTappedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -227,8 +224,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnImageTappedListener_Lorg_eldevan_aztec_AztecText_OnImageTappedListener_ == IntPtr.Zero)
 				id_setOnImageTappedListener_Lorg_eldevan_aztec_AztecText_OnImageTappedListener_ = JNIEnv.GetMethodID (class_ref, "setOnImageTappedListener", "(Lorg/eldevan/aztec/AztecText$OnImageTappedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onImageTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onImageTappedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onImageTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onImageTappedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnImageTappedListener_Lorg_eldevan_aztec_AztecText_OnImageTappedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -249,8 +246,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnImeBackListener_Lorg_eldevan_aztec_AztecText_OnImeBackListener_ == IntPtr.Zero)
 				id_setOnImeBackListener_Lorg_eldevan_aztec_AztecText_OnImeBackListener_ = JNIEnv.GetMethodID (class_ref, "setOnImeBackListener", "(Lorg/eldevan/aztec/AztecText$OnImeBackListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (imeBackListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) imeBackListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (imeBackListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) imeBackListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnImeBackListener_Lorg_eldevan_aztec_AztecText_OnImeBackListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -271,8 +268,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnLinkTappedListener_Lorg_eldevan_aztec_AztecText_OnLinkTappedListener_ == IntPtr.Zero)
 				id_setOnLinkTappedListener_Lorg_eldevan_aztec_AztecText_OnLinkTappedListener_ = JNIEnv.GetMethodID (class_ref, "setOnLinkTappedListener", "(Lorg/eldevan/aztec/AztecText$OnLinkTappedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onLinkTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onLinkTappedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onLinkTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onLinkTappedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnLinkTappedListener_Lorg_eldevan_aztec_AztecText_OnLinkTappedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -291,8 +288,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnMediaDeletedListener_Lorg_eldevan_aztec_AztecText_OnMediaDeletedListener_ == IntPtr.Zero)
 				id_setOnMediaDeletedListener_Lorg_eldevan_aztec_AztecText_OnMediaDeletedListener_ = JNIEnv.GetMethodID (class_ref, "setOnMediaDeletedListener", "(Lorg/eldevan/aztec/AztecText$OnMediaDeletedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onMediaDeletedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onMediaDeletedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onMediaDeletedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onMediaDeletedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnMediaDeletedListener_Lorg_eldevan_aztec_AztecText_OnMediaDeletedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -313,8 +310,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnTouchListener_Landroid_view_View_OnTouchListener_ == IntPtr.Zero)
 				id_setOnTouchListener_Landroid_view_View_OnTouchListener_ = JNIEnv.GetMethodID (class_ref, "setOnTouchListener", "(Landroid/view/View$OnTouchListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onTouchListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onTouchListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onTouchListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onTouchListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnTouchListener_Landroid_view_View_OnTouchListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -333,8 +330,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnVideoInfoRequestedListener_Lorg_eldevan_aztec_AztecText_OnVideoInfoRequestedListener_ == IntPtr.Zero)
 				id_setOnVideoInfoRequestedListener_Lorg_eldevan_aztec_AztecText_OnVideoInfoRequestedListener_ = JNIEnv.GetMethodID (class_ref, "setOnVideoInfoRequestedListener", "(Lorg/eldevan/aztec/AztecText$OnVideoInfoRequestedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onVideoInfoRequestedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onVideoInfoRequestedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onVideoInfoRequestedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onVideoInfoRequestedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnVideoInfoRequestedListener_Lorg_eldevan_aztec_AztecText_OnVideoInfoRequestedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -354,8 +351,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setOnVideoTappedListener_Lorg_eldevan_aztec_AztecText_OnVideoTappedListener_ == IntPtr.Zero)
 				id_setOnVideoTappedListener_Lorg_eldevan_aztec_AztecText_OnVideoTappedListener_ = JNIEnv.GetMethodID (class_ref, "setOnVideoTappedListener", "(Lorg/eldevan/aztec/AztecText$OnVideoTappedListener;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (onVideoTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onVideoTappedListener).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (onVideoTappedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onVideoTappedListener).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setOnVideoTappedListener_Lorg_eldevan_aztec_AztecText_OnVideoTappedListener_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -375,8 +372,8 @@ namespace Org.Eldevan.Aztec {
 		{
 			if (id_setVideoThumbnailGetter_Lorg_eldevan_aztec_Html_VideoThumbnailGetter_ == IntPtr.Zero)
 				id_setVideoThumbnailGetter_Lorg_eldevan_aztec_Html_VideoThumbnailGetter_ = JNIEnv.GetMethodID (class_ref, "setVideoThumbnailGetter", "(Lorg/eldevan/aztec/Html$VideoThumbnailGetter;)Lorg/eldevan/aztec/Aztec;");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (videoThumbnailGetter == null ? IntPtr.Zero : ((global::Java.Lang.Object) videoThumbnailGetter).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (videoThumbnailGetter == null ? IntPtr.Zero : ((global::Java.Lang.Object) videoThumbnailGetter).Handle);
 			global::Org.Eldevan.Aztec.Aztec __ret;
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_setVideoThumbnailGetter_Lorg_eldevan_aztec_Html_VideoThumbnailGetter_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -397,15 +394,15 @@ namespace Org.Eldevan.Aztec {
 				id_with_Landroid_app_Activity_IIILorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_ = JNIEnv.GetStaticMethodID (class_ref, "with", "(Landroid/app/Activity;IIILorg/eldevan/aztec/toolbar/IAztecToolbarClickListener;)Lorg/eldevan/aztec/Aztec;");
 			// The buffer size must equal the five parameters in the signature, because JNI reads
 			// exactly that many entries.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+			JValue* __args = stackalloc JValue [5];
 			// The entries must follow the signature order: Activity, three ints, then the
 			// listener. JNI does not type-check these values, so swapping two of the int IDs
 			// passes the wrong IDs without any error.
-			__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-			__args [1] = new JniArgumentValue (aztecTextId);
-			__args [2] = new JniArgumentValue (sourceTextId);
-			__args [3] = new JniArgumentValue (toolbarId);
-			__args [4] = new JniArgumentValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
+			__args [0] = new JValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [1] = new JValue (aztecTextId);
+			__args [2] = new JValue (sourceTextId);
+			__args [3] = new JValue (toolbarId);
+			__args [4] = new JValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
 			var __rm = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_with_Landroid_app_Activity_IIILorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_, __args), JniHandleOwnership.TransferLocalRef);
 			// Only the two object arguments need KeepAlive. The three ints are copied into the
 			// buffer by value.
@@ -426,11 +423,11 @@ namespace Org.Eldevan.Aztec {
 				id_with_Lorg_eldevan_aztec_AztecText_Lorg_eldevan_aztec_source_SourceViewEditText_Lorg_eldevan_aztec_toolbar_AztecToolbar_Lorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_ = JNIEnv.GetStaticMethodID (class_ref, "with", "(Lorg/eldevan/aztec/AztecText;Lorg/eldevan/aztec/source/SourceViewEditText;Lorg/eldevan/aztec/toolbar/AztecToolbar;Lorg/eldevan/aztec/toolbar/IAztecToolbarClickListener;)Lorg/eldevan/aztec/Aztec;");
 			// The buffer holds four entries in signature order: visual editor, source editor,
 			// toolbar, listener. A null in any slot reaches Java as null.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue (visualEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) visualEditor).Handle);
-			__args [1] = new JniArgumentValue (sourceEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) sourceEditor).Handle);
-			__args [2] = new JniArgumentValue (toolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbar).Handle);
-			__args [3] = new JniArgumentValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (visualEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) visualEditor).Handle);
+			__args [1] = new JValue (sourceEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) sourceEditor).Handle);
+			__args [2] = new JValue (toolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbar).Handle);
+			__args [3] = new JValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
 			var __rm = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_with_Lorg_eldevan_aztec_AztecText_Lorg_eldevan_aztec_source_SourceViewEditText_Lorg_eldevan_aztec_toolbar_AztecToolbar_Lorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_, __args), JniHandleOwnership.TransferLocalRef);
 			// All four managed arguments stay reachable until Java has returned, because only
 			// their raw handles were passed.
@@ -454,10 +451,10 @@ namespace Org.Eldevan.Aztec {
 				id_with_Lorg_eldevan_aztec_AztecText_Lorg_eldevan_aztec_toolbar_AztecToolbar_Lorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_ = JNIEnv.GetStaticMethodID (class_ref, "with", "(Lorg/eldevan/aztec/AztecText;Lorg/eldevan/aztec/toolbar/AztecToolbar;Lorg/eldevan/aztec/toolbar/IAztecToolbarClickListener;)Lorg/eldevan/aztec/Aztec;");
 			// Three entries, in the order visual editor, toolbar, listener, to match the
 			// signature.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (visualEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) visualEditor).Handle);
-			__args [1] = new JniArgumentValue (toolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbar).Handle);
-			__args [2] = new JniArgumentValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (visualEditor == null ? IntPtr.Zero : ((global::Java.Lang.Object) visualEditor).Handle);
+			__args [1] = new JValue (toolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbar).Handle);
+			__args [2] = new JValue (toolbarClickListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) toolbarClickListener).Handle);
 			var __rm = global::Java.Lang.Object.GetObject<global::Org.Eldevan.Aztec.Aztec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_with_Lorg_eldevan_aztec_AztecText_Lorg_eldevan_aztec_toolbar_AztecToolbar_Lorg_eldevan_aztec_toolbar_IAztecToolbarClickListener_, __args), JniHandleOwnership.TransferLocalRef);
 			global::System.GC.KeepAlive (visualEditor);
 			global::System.GC.KeepAlive (toolbar);
@@ -492,8 +489,8 @@ namespace Org.Eldevan.Aztec {
 				// The try/finally keeps value reachable until the Java setter ends, even when it
 				// throws. The void call returns nothing to release.
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					if (GetType () == ThresholdType)
 						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setSourceEditor_Lorg_eldevan_aztec_source_SourceViewEditText_, __args);
 					else

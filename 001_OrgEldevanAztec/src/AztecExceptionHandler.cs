@@ -74,7 +74,7 @@ namespace Org.Eldevan.Aztec {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (thread == null ? IntPtr.Zero : ((global::Java.Lang.Object) thread).Handle);
-				__args [1] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [1] = new JniArgumentValue (ex == null ? IntPtr.Zero : ex.Handle);
 				// This dispatches through the Java object's own implementation of the interface
 				// method, not a fixed class method.
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

@@ -2276,7 +2276,7 @@ namespace Org.Eldevan.Aztec {
 		}
 
 		/// <summary>
-		/// Handled is set at construction and has no setter.
+		/// Handled starts as set at construction; a handler may change it before it goes back to Java.
 		/// </summary>
 		public class BackspaceKeyEventArgs : global::System.EventArgs {
 
@@ -2288,6 +2288,7 @@ namespace Org.Eldevan.Aztec {
 
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 		}
 
@@ -2312,6 +2313,23 @@ namespace Org.Eldevan.Aztec {
 
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
+			}
+
+			public Android.Text.ISpannable? Text {
+				get { return text; }
+			}
+
+			public bool FiredAfterTextChanged {
+				get { return firedAfterTextChanged; }
+			}
+
+			public int SelStart {
+				get { return selStart; }
+			}
+
+			public int SelEnd {
+				get { return selEnd; }
 			}
 		}
 
@@ -2771,8 +2789,8 @@ namespace Org.Eldevan.Aztec {
 				var __h = OnBackspaceKeyHandler;
 				if (__h == null)
 					return default (bool);
-				// Always true, and BackspaceKeyEventArgs has no setter. Any subscribed handler
-				// therefore makes this return true.
+				// Starts as true. A handler may set Handled to false to hand the key back to the
+				// editor as not handled.
 				var __e = new BackspaceKeyEventArgs (true);
 				__h (sender, __e);
 				return __e.Handled;
@@ -3074,6 +3092,14 @@ namespace Org.Eldevan.Aztec {
 			{
 				this.widget = widget;
 				this.url = url;
+			}
+
+			public global::Android.Views.View? Widget {
+				get { return widget; }
+			}
+
+			public string? Url {
+				get { return url; }
 			}
 		}
 

@@ -5,7 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Eldevan.Aztec.Formatting {
-	public partial class InlineFormatter {
+	public sealed partial class InlineFormatter {
 		// Metadata.xml XPath class reference: path="/api/package[@name='org.eldevan.aztec.formatting']/class[@name='InlineFormatter.CodeStyle']"
 		[Register ("org/eldevan/aztec/formatting/InlineFormatter$CodeStyle", DoNotGenerateAcw=true)]
 		public sealed class CodeStyle : global::Java.Lang.Object {

@@ -3,6 +3,14 @@ using Android.Runtime;
 
 namespace Org.Eldevan.Aztec.Spans
 {
+	/// <summary>
+	/// A nestable span that keeps a newline before and after itself. It adds no members to
+	/// IAztecNestable.
+	/// </summary>
+	[Register ("org/eldevan/aztec/spans/IAztecSurroundedWithNewlines", "", "Org.Eldevan.Aztec.Spans.IAztecSurroundedWithNewlinesInvoker")]
+	public partial interface IAztecSurroundedWithNewlines : global::Org.Eldevan.Aztec.Spans.IAztecNestable {
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.eldevan.aztec.spans']/interface[@name='IAztecSurroundedWithNewlines']"
 	[Register ("org/eldevan/aztec/spans/IAztecSurroundedWithNewlines", DoNotGenerateAcw=true)]
 	internal class IAztecSurroundedWithNewlinesInvoker : global::Java.Lang.Object, global::Org.Eldevan.Aztec.Spans.IAztecSurroundedWithNewlines {

@@ -309,6 +309,11 @@ namespace Org.Eldevan.Aztec.Spans
             {
                 this.unknownHtmlSpan = unknownHtmlSpan;
             }
+
+            public UnknownHtmlSpan UnknownHtmlSpan
+            {
+                get { return unknownHtmlSpan; }
+            }
         }
 
         [Register("mono/org/eldevan/aztec/spans/UnknownHtmlSpan_OnUnknownHtmlTappedListenerImplementor")]

@@ -258,7 +258,7 @@ namespace Org.Eldevan.Aztec.Toolbar
     }
 
     /// <summary>
-    /// The constructor keeps the values in private fields and no accessor exposes them.
+    /// Carries the clicked format and whether the click came from a keyboard shortcut.
     /// </summary>
     public class ToolbarFormatButtonClickedEventArgs : global::System.EventArgs {
         private ITextFormat format;
@@ -267,6 +267,18 @@ namespace Org.Eldevan.Aztec.Toolbar
         {
             this.format = format;
             this.isKeyboardShortcut = isKeyboardShortcut;
+        }
+
+        public ITextFormat Format {
+            get {
+                return format;
+            }
+        }
+
+        public bool IsKeyboardShortcut {
+            get {
+                return isKeyboardShortcut;
+            }
         }
     }
 
@@ -283,6 +295,9 @@ namespace Org.Eldevan.Aztec.Toolbar
         public bool Handled {
             get {
                 return handled;
+            }
+            set {
+                handled = value;
             }
         }
     }
@@ -368,8 +383,8 @@ namespace Org.Eldevan.Aztec.Toolbar
             // With no handler attached this returns false, and Java sees the click as not handled.
             global::System.EventHandler<global::Org.Eldevan.Aztec.Toolbar.ToolbarMediaButtonClickedEventArgs> handler = this.OnToolbarMediaButtonClickedHandler;
             if (handler != null) {
-                // Handled starts as true and no setter exists, so when any handler is attached the
-                // result is always true.
+                // Handled starts as true. A handler may set it to false so Java sees the click as
+                // not handled.
                 var __e = new global::Org.Eldevan.Aztec.Toolbar.ToolbarMediaButtonClickedEventArgs (true);
                 handler (this.sender, __e);
                 return __e.Handled;

@@ -193,7 +193,7 @@ namespace Org.Eldevan.Aztec.Util
                     id_logException_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "logException", "(Ljava/lang/Throwable;)V");
                 JValue* __args = stackalloc JValue [1];
                 // A null tr is passed to Java as a null reference.
-                __args [0] = new JValue ((object) tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+                __args [0] = new JValue ((object) tr == null ? IntPtr.Zero : tr.Handle);
                 JNIEnv.CallVoidMethod (Handle, id_logException_Ljava_lang_Throwable_, __args);
             }
 
@@ -221,7 +221,7 @@ namespace Org.Eldevan.Aztec.Util
                     id_logException_Ljava_lang_Throwable_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logException", "(Ljava/lang/Throwable;Ljava/lang/String;)V");
                 IntPtr native_message = JNIEnv.NewString (message);
                 JValue* __args = stackalloc JValue [2];
-                __args [0] = new JValue ((object) tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+                __args [0] = new JValue ((object) tr == null ? IntPtr.Zero : tr.Handle);
                 __args [1] = new JValue (native_message);
                 JNIEnv.CallVoidMethod (Handle, id_logException_Ljava_lang_Throwable_Ljava_lang_String_, __args);
                 JNIEnv.DeleteLocalRef (native_message);
