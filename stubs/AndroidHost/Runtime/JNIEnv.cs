@@ -41,6 +41,79 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : JavaVM.NewReference (JavaVM.Target (value.Handle));
 
+		// ---- arrays: a Java array is a C# array on the Java side; these copy between it and a managed array ----
+
+		public static IntPtr NewArray<T> (T []? array)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			var element = JavaElementType (typeof (T));
+			var result = Array.CreateInstance (element, array.Length);
+			for (int i = 0; i < array.Length; i++)
+				result.SetValue (ToJavaElement (array [i], element), i);
+			return JavaVM.NewReference (result);
+		}
+
+		/// <summary>A managed copy of the Java-side array; without an element type, primitives and strings stay, others become Java.Lang.Object peers.</summary>
+		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type? element_type = null)
+		{
+			var source = (Array?) JavaVM.Target (array_ptr);
+			Release (array_ptr, transfer);
+			if (source == null)
+				return null;
+			if (element_type == null) {
+				var javaElement = source.GetType ().GetElementType ()!;
+				element_type = javaElement.IsPrimitive || javaElement == typeof (string) ? javaElement : typeof (Java.Lang.Object);
+			}
+			var result = Array.CreateInstance (element_type, source.Length);
+			for (int i = 0; i < source.Length; i++)
+				result.SetValue (FromJavaElement (source.GetValue (i), element_type), i);
+			return result;
+		}
+
+		/// <summary>Copies the Java-side array's elements back into the managed array.</summary>
+		public static void CopyArray<T> (IntPtr src, T []? dest)
+		{
+			if (dest == null)
+				return;
+			var source = (Array) JavaVM.Target (src)!;
+			for (int i = 0; i < source.Length && i < dest.Length; i++)
+				dest [i] = (T) FromJavaElement (source.GetValue (i), typeof (T))!;
+		}
+
+		static Type JavaElementType (Type managed)
+		{
+			if (managed.IsPrimitive || managed == typeof (string))
+				return managed;
+			var javaClass = JavaVM.FindClass (JavaVM.JavaName (managed));
+			return JavaVM.IsJavaSide (javaClass) ? javaClass : typeof (object);
+		}
+
+		static object? ToJavaElement (object? value, Type element)
+		{
+			if (value is IJavaObject peer)
+				return JavaVM.ToJavaType (JavaVM.Target (peer.Handle), element);
+			return value;
+		}
+
+		static object? FromJavaElement (object? value, Type type)
+		{
+			if (value == null)
+				return null;
+			if (type == typeof (byte) && value is sbyte signed)
+				return (byte) signed;
+			if (type == typeof (sbyte) && value is byte unsigned)
+				return (sbyte) unsigned;
+			if (type.IsPrimitive || type == typeof (string))
+				return Convert.ChangeType (value, type);
+			var handle = JavaVM.NewReference (value);
+			try {
+				return JavaVM.GetPeer (handle, type);
+			} finally {
+				JavaVM.DeleteReference (handle);
+			}
+		}
+
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] parms)
 		{
 			var type = JavaVM.FindClass (jniClassName);

@@ -74,6 +74,8 @@ namespace Android.Runtime
 				return IntPtr.Zero;
 			if (value is JavaProxy proxy)
 				value = proxy.Wrapper;
+			if (value is java.lang.String text)
+				value = text.value;
 			lock (gate) {
 				var handle = new IntPtr (next += 8);
 				references [handle] = value;
@@ -214,6 +216,8 @@ namespace Android.Runtime
 		{
 			if (javaClass.IsInstanceOfType (value))
 				return true;
+			if (value is string)
+				return javaClass.IsAssignableFrom (typeof (java.lang.String));
 			if (value is CallableWrapper wrapper) {
 				if (javaClass.IsAssignableFrom (wrapper.ManagedType))
 					return true;
@@ -232,6 +236,7 @@ namespace Android.Runtime
 					registered = new Dictionary<string, List<Type>> ();
 					registeredAssemblies = assemblies.Length;
 					foreach (var assembly in assemblies) {
+						TypeManager.Initialize (assembly);
 						Type? [] types;
 						try {
 							types = assembly.GetTypes ();
@@ -257,7 +262,9 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (Type javaClass, string name, string sig, bool isStatic)
 		{
 			var method = new JavaMethod { Class = javaClass, Name = name, Signature = sig };
-			if (IsJavaSide (javaClass) || javaClass == typeof (object) || javaClass == typeof (string))
+			if (javaClass == typeof (string))
+				method.Member = Resolve (typeof (java.lang.String), name, sig, isStatic);
+			else if (IsJavaSide (javaClass) || javaClass == typeof (object) || javaClass == typeof (Type))
 				method.Member = Resolve (javaClass, name, sig, isStatic);
 			else if (FindRegistered (javaClass, name, sig) == null)
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: no method {name}{sig} in {JavaName (javaClass)}");
@@ -331,6 +338,8 @@ namespace Android.Runtime
 				var peer = PeerOf (target, typeof (IJavaPeerable))!;
 				return DispatchToPeer (peer, method.Name, method.Signature, values, (method.Member as MethodInfo)?.ReturnType ?? typeof (void));
 			}
+			if (!method.Member.IsStatic)
+				target = ToJavaType (target, method.Member.DeclaringType!);
 			var saved = nonvirtualTarget;
 			if (nonvirtual)
 				nonvirtualTarget = target;
@@ -358,11 +367,16 @@ namespace Android.Runtime
 			}
 		}
 
-		/// <summary>A Java-side value as the C# type a Java-side member takes: a managed object's wrapper becomes its interface proxy.</summary>
+		/// <summary>
+		/// A Java-side value as the C# type a Java-side member takes: a managed object's wrapper becomes its interface
+		/// proxy, a string (java.lang.String) its java.lang.String view where a CharSequence is taken.
+		/// </summary>
 		public static object? ToJavaType (object? value, Type type)
 		{
 			if (value == null || type.IsInstanceOfType (value) || type.IsPrimitive)
 				return value;
+			if (value is string text && type.IsAssignableFrom (typeof (java.lang.String)))
+				return new java.lang.String (text);
 			if (value is CallableWrapper wrapper && type.IsInterface)
 				return wrapper.ProxyFor (type);
 			if (value is JavaProxy proxy)
@@ -470,7 +484,11 @@ namespace Android.Runtime
 				return existing;
 			Type? peerType = null;
 			for (Type? c = ClassOf (target); c != null && peerType == null; c = c == typeof (object) ? null : c.BaseType ?? typeof (object)) {
-				foreach (var candidate in Registered (JavaName (c)))
+				IEnumerable<Type> candidates = Registered (JavaName (c));
+				var mapped = TypeManager.Lookup (JavaName (c));
+				if (mapped != null)
+					candidates = candidates.Append (mapped);
+				foreach (var candidate in candidates)
 					if (!candidate.IsInterface && type.IsAssignableFrom (candidate) && (peerType == null || candidate.IsSubclassOf (peerType)))
 						peerType = candidate;
 			}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace android.view
 {
-	public class View
+	public partial class View
 	{
 		readonly android.content.Context context;
 
@@ -15,7 +15,7 @@ namespace android.view
 		public android.content.Context getContext () => context;
 	}
 
-	public abstract class ViewGroup : View
+	public abstract partial class ViewGroup : View
 	{
 		protected readonly List<View> children = new ();
 

@@ -1,0 +1,100 @@
+// Stand-in for the device's android.view.View ids, visibility and input (Java side): the device delivers a touch
+// or a key through dispatchTouchEvent / dispatchKeyEvent; a ViewGroup holds its children.
+namespace android.view
+{
+	public partial class View
+	{
+		public const int NO_ID = -1;
+		public const int VISIBLE = 0;
+		public const int INVISIBLE = 4;
+		public const int GONE = 8;
+
+		int id = NO_ID;
+		int visibility = VISIBLE;
+		OnTouchListener? touchListener;
+		internal ViewGroup? parent;
+
+		public int getId () => id;
+
+		public void setId (int id) => this.id = id;
+
+		public int getVisibility () => visibility;
+
+		public void setVisibility (int visibility)
+		{
+			if (visibility != VISIBLE && visibility != INVISIBLE && visibility != GONE)
+				throw new java.lang.IllegalArgumentException ("visibility " + visibility);
+			this.visibility = visibility;
+		}
+
+		public View? findViewById (int id) => id == NO_ID ? null : findViewTraversal (id);
+
+		protected virtual View? findViewTraversal (int id) => this.id == id ? this : null;
+
+		public void setOnTouchListener (OnTouchListener? l) => touchListener = l;
+
+		public virtual bool dispatchTouchEvent (MotionEvent e)
+		{
+			if (touchListener != null && touchListener.onTouch (this, e))
+				return true;
+			return onTouchEvent (e);
+		}
+
+		public virtual bool onTouchEvent (MotionEvent e) => false;
+
+		public virtual bool dispatchKeyEvent (KeyEvent e)
+		{
+			if (e.getAction () == KeyEvent.ACTION_DOWN)
+				return onKeyDown (e.getKeyCode (), e);
+			if (e.getAction () == KeyEvent.ACTION_UP)
+				return onKeyUp (e.getKeyCode (), e);
+			return false;
+		}
+
+		public virtual bool onKeyDown (int keyCode, KeyEvent e) => false;
+
+		public virtual bool onKeyUp (int keyCode, KeyEvent e) => false;
+
+		public interface OnTouchListener
+		{
+			bool onTouch (View v, MotionEvent e);
+		}
+	}
+
+	public abstract partial class ViewGroup
+	{
+		public void addView (View child) => addView (child, -1);
+
+		public void addView (View child, int index)
+		{
+			if (child.parent != null)
+				throw new java.lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+			if (index > children.Count)
+				throw new java.lang.IndexOutOfBoundsException ("index=" + index + " count=" + children.Count);
+			children.Insert (index < 0 ? children.Count : index, child);
+			child.parent = this;
+		}
+
+		public void removeView (View view)
+		{
+			if (children.Remove (view))
+				view.parent = null;
+		}
+
+		public int getChildCount () => children.Count;
+
+		public View? getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+
+		protected override View? findViewTraversal (int id)
+		{
+			if (getId () == id)
+				return this;
+			foreach (var child in children) {
+				var found = child.findViewById (id);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+	}
+}

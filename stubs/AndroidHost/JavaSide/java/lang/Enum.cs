@@ -1,0 +1,28 @@
+// Stand-in for the device's java.lang.Enum (Java side): the base of Java enums, a constant's name and ordinal.
+namespace java.lang
+{
+	public abstract class Enum : java.io.Serializable
+	{
+		readonly string enumName;
+		readonly int enumOrdinal;
+
+		protected Enum (string name, int ordinal)
+		{
+			enumName = name;
+			enumOrdinal = ordinal;
+		}
+
+		public string name () => enumName;
+
+		public int ordinal () => enumOrdinal;
+
+		public int compareTo (Enum other)
+		{
+			if (other.GetType () != GetType ())
+				throw new ClassCastException (other.GetType ().FullName + " is not a " + GetType ().FullName);
+			return enumOrdinal - other.enumOrdinal;
+		}
+
+		public override string ToString () => enumName;
+	}
+}
