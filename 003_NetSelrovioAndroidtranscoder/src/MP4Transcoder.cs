@@ -392,7 +392,7 @@ namespace Net.Selrovio.Androidtranscoder
 					id_onTranscodeFailed_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onTranscodeFailed", "(Ljava/lang/Exception;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null exception is forwarded to Java as a null argument.
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onTranscodeFailed_Ljava_lang_Exception_, __args);
 			}
 
