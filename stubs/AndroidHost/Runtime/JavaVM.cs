@@ -479,8 +479,6 @@ namespace Android.Runtime
 				if (!string.IsNullOrEmpty (invoker))
 					peerType = type.Assembly.GetType (invoker.Replace ('/', '+'));
 			}
-			if (peerType == null && type.IsClass && !type.IsAbstract && type.GetCustomAttribute<RegisterAttribute> (false) == null)
-				peerType = type;
 			if (peerType != null && peerType.IsAbstract)
 				peerType = peerType.Assembly.GetType (peerType.FullName + "Invoker");
 			if (peerType == null)
