@@ -58,6 +58,14 @@ namespace Android.Runtime
 				JavaVM.RunConstructor (instance, signature, args);
 		}
 
+		/// <summary>A new Java-side object of the class, made by the constructor that the method id names.</summary>
+		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			var instance = JavaVM.AllocObject (Class (jclass), Class (jclass));
+			JavaVM.Call (instance, jmethod, parms);
+			return instance;
+		}
+
 		static object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms, bool nonvirtual = false) => JavaVM.Call (jobject, jmethod, parms, nonvirtual);
 		static object? Call (IntPtr jobject, IntPtr jmethod, JValue [] parms)
 		{

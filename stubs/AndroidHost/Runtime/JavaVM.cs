@@ -471,7 +471,7 @@ namespace Android.Runtime
 			Type? peerType = null;
 			for (Type? c = ClassOf (target); c != null && peerType == null; c = c == typeof (object) ? null : c.BaseType ?? typeof (object)) {
 				foreach (var candidate in Registered (JavaName (c)))
-					if (!candidate.IsInterface && type.IsAssignableFrom (candidate) && (peerType == null || candidate.IsSubclassOf (peerType)))
+					if (!candidate.IsInterface && !candidate.ContainsGenericParameters && type.IsAssignableFrom (candidate) && (peerType == null || candidate.IsSubclassOf (peerType)))
 						peerType = candidate;
 			}
 			if (peerType == null && type.IsInterface) {
