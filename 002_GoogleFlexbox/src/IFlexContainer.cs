@@ -28,7 +28,7 @@ namespace Google.Flexbox {
         /// The JNI signature exposes this as a raw java.util.List, so the element type FlexLine is
         /// asserted on the managed side rather than checked by the signature.
         /// </summary>
-        IList<FlexLine> FlexLines { [Register("getFlexLines", "()Ljava/util/List;", "GetGetFlexLinesHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] get; [Register("setFlexLines", "(Ljava/util/List;)V", "GetSetFlexLines_Ljava_util_List_Handler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] set; }
+        IList<FlexLine>? FlexLines { [Register("getFlexLines", "()Ljava/util/List;", "GetGetFlexLinesHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] get; [Register("setFlexLines", "(Ljava/util/List;)V", "GetSetFlexLines_Ljava_util_List_Handler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] set; }
         IList<FlexLine> FlexLinesInternal { [Register("getFlexLinesInternal", "()Ljava/util/List;", "GetGetFlexLinesInternalHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] get; }
         int FlexWrap { [Register("getFlexWrap", "()I", "GetGetFlexWrapHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] get; [Register("setFlexWrap", "(I)V", "GetSetFlexWrap_IHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] set; }
         bool IsMainAxisDirectionHorizontal { [Register("isMainAxisDirectionHorizontal", "()Z", "GetIsMainAxisDirectionHorizontalHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")] get; }
@@ -74,14 +74,14 @@ namespace Google.Flexbox {
         int GetDecorationLengthMainAxis(Android.Views.View p0, int p1, int p2);
 
         [Register("getFlexItemAt", "(I)Landroid/view/View;", "GetGetFlexItemAt_IHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")]
-        Android.Views.View GetFlexItemAt(int p0);
+        Android.Views.View? GetFlexItemAt(int p0);
 
         /// <summary>
         /// Separate from GetFlexItemAt so callers can ask for an item by its reordered position
         /// rather than by its plain index.
         /// </summary>
         [Register("getReorderedFlexItemAt", "(I)Landroid/view/View;", "GetGetReorderedFlexItemAt_IHandler:Google.Flexbox.IFlexContainerInvoker, Google.FlexboxLayout")]
-        Android.Views.View GetReorderedFlexItemAt(int p0);
+        Android.Views.View? GetReorderedFlexItemAt(int p0);
 
         /// <summary>
         /// Registered under an "on" name and bound like the other members, so a managed
