@@ -9,8 +9,9 @@ static class Program
 		var rest = args.Length > 1 ? args [1..] : Array.Empty<string> ();
 		switch (part) {
 		case "transcode": return TranscodeExample.Run (rest);
+		case "flexbox": return FlexboxExample.Run (rest);
 		}
-		Console.Error.WriteLine ("usage: example transcode INPUT.mp4 OUTPUT.mp4");
+		Console.Error.WriteLine ("usage: example transcode INPUT.mp4 OUTPUT.mp4 | example flexbox WIDTH CHILD_WIDTHxCHILD_HEIGHT...");
 		return 2;
 	}
 }
