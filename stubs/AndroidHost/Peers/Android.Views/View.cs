@@ -34,11 +34,8 @@ namespace Android.Views
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setPadding.(IIII)V", this, __args);
 		}
 
+		// Setters only, as the project only sets these two (the device also reads them back).
 		public virtual unsafe ViewGroup.LayoutParams? LayoutParameters {
-			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLayoutParams.()Landroid/view/ViewGroup$LayoutParams;", this, null);
-				return global::Java.Lang.Object.GetObject<ViewGroup.LayoutParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			set {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
@@ -47,7 +44,6 @@ namespace Android.Views
 		}
 
 		public virtual unsafe ViewStates Visibility {
-			get => (ViewStates) _members.InstanceMethods.InvokeVirtualInt32Method ("getVisibility.()I", this, null);
 			set {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((int) value);
