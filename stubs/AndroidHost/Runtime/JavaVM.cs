@@ -489,7 +489,7 @@ namespace Android.Runtime
 				if (mapped != null)
 					candidates = candidates.Append (mapped);
 				foreach (var candidate in candidates)
-					if (!candidate.IsInterface && type.IsAssignableFrom (candidate) && (peerType == null || candidate.IsSubclassOf (peerType)))
+					if (!candidate.IsInterface && !candidate.ContainsGenericParameters && type.IsAssignableFrom (candidate) && (peerType == null || candidate.IsSubclassOf (peerType)))
 						peerType = candidate;
 			}
 			if (peerType == null && type.IsInterface) {
@@ -497,8 +497,6 @@ namespace Android.Runtime
 				if (!string.IsNullOrEmpty (invoker))
 					peerType = type.Assembly.GetType (invoker.Replace ('/', '+'));
 			}
-			if (peerType == null && type.IsClass && !type.IsAbstract && type.GetCustomAttribute<RegisterAttribute> (false) == null)
-				peerType = type;
 			if (peerType != null && peerType.IsAbstract)
 				peerType = peerType.Assembly.GetType (peerType.FullName + "Invoker");
 			if (peerType == null)

@@ -63,27 +63,11 @@ namespace android.view
 
 	public abstract partial class ViewGroup
 	{
-		public void addView (View child) => addView (child, -1);
-
-		public void addView (View child, int index)
-		{
-			if (child.parent != null)
-				throw new java.lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
-			if (index > children.Count)
-				throw new java.lang.IndexOutOfBoundsException ("index=" + index + " count=" + children.Count);
-			children.Insert (index < 0 ? children.Count : index, child);
-			child.parent = this;
-		}
-
 		public void removeView (View view)
 		{
 			if (children.Remove (view))
 				view.parent = null;
 		}
-
-		public int getChildCount () => children.Count;
-
-		public View? getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 
 		protected override View? findViewTraversal (int id)
 		{
