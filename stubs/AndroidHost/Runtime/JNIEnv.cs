@@ -33,7 +33,6 @@ namespace Android.Runtime
 		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.DeleteReference (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaVM.DeleteReference (jobject);
 		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaVM.NewReference (JavaVM.Target (jobject));
-		public static IntPtr NewLocalRef (IntPtr jobject) => JavaVM.NewReference (JavaVM.Target (jobject));
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.NewReference (JavaVM.ClassOf (JavaVM.Target (jobject)!));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.IsInstanceOf (JavaVM.Target (obj)!, Class (clazz));
@@ -120,11 +119,6 @@ namespace Android.Runtime
 			return JavaVM.AllocObject (type, type);
 		}
 
-		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] parms)
-		{
-			return JavaVM.AllocObject (JavaVM.FindClass (JavaVM.JavaName (type)), type);
-		}
-
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] parms)
 		{
 			fixed (JValue* args = parms)
@@ -156,7 +150,6 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null)!;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (int) Call (jobject, jmethod, parms)!;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, null)!;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Reference (Call (jobject, jmethod, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Reference (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Reference (Call (jobject, jmethod, parms));

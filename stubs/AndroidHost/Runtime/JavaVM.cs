@@ -30,8 +30,7 @@ namespace Android.Runtime
 			}
 		}
 
-		public override string ToString () => JavaVM.JavaName (ManagedType) + "@" + RuntimeHelpersHash ();
-		string RuntimeHelpersHash () => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode (this).ToString ("x");
+		public override string ToString () => JavaVM.JavaName (ManagedType) + "@" + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode (this).ToString ("x");
 	}
 
 	/// <summary>What the Java side holds where it expects a Java interface that a managed object implements.</summary>
@@ -266,7 +265,7 @@ namespace Android.Runtime
 				method.Member = Resolve (typeof (java.lang.String), name, sig, isStatic);
 			else if (IsJavaSide (javaClass) || javaClass == typeof (object) || javaClass == typeof (Type))
 				method.Member = Resolve (javaClass, name, sig, isStatic);
-			else if (FindRegistered (javaClass, name, sig) == null)
+			else if (FindRegisteredMember (javaClass, name, sig) == null)
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: no method {name}{sig} in {JavaName (javaClass)}");
 			lock (gate) {
 				var id = new IntPtr (next += 8);
@@ -303,7 +302,7 @@ namespace Android.Runtime
 			return found ?? throw new MissingMethodException ($"java.lang.NoSuchMethodError: no {(isStatic ? "static " : "")}method {name}{sig} in {JavaName (javaClass)}");
 		}
 
-		static FieldInfo? ResolveField (Type javaClass, string name, string sig)
+		static FieldInfo ResolveField (Type javaClass, string name, string sig)
 		{
 			var field = javaClass.GetField (name, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
 			if (field == null || Signature (field.FieldType) != sig)
@@ -330,10 +329,7 @@ namespace Android.Runtime
 				var peer = PeerOf (target!, typeof (IJavaPeerable)) ?? throw new InvalidOperationException ("no managed peer");
 				return DispatchToPeer (peer, method.Name, method.Signature, javaArgs, typeof (object));
 			}
-			var parameters = method.Member.GetParameters ();
-			var values = new object? [parameters.Length];
-			for (int i = 0; i < parameters.Length; i++)
-				values [i] = ToJavaType (FromSlot (args + i, Signature (parameters [i].ParameterType) [0], parameters [i].ParameterType), parameters [i].ParameterType);
+			var values = Arguments (method.Member, args);
 			if (target is CallableWrapper && method.Member.DeclaringType != typeof (object)) {
 				var peer = PeerOf (target, typeof (IJavaPeerable))!;
 				return DispatchToPeer (peer, method.Name, method.Signature, values, (method.Member as MethodInfo)?.ReturnType ?? typeof (void));
@@ -350,6 +346,16 @@ namespace Android.Runtime
 			} finally {
 				nonvirtualTarget = saved;
 			}
+		}
+
+		/// <summary>The JValue / JniArgumentValue slots as the C# values the Java-side member takes.</summary>
+		static object? [] Arguments (MethodBase member, long* args)
+		{
+			var parameters = member.GetParameters ();
+			var values = new object? [parameters.Length];
+			for (int i = 0; i < parameters.Length; i++)
+				values [i] = ToJavaType (FromSlot (args + i, Signature (parameters [i].ParameterType) [0], parameters [i].ParameterType), parameters [i].ParameterType);
+			return values;
 		}
 
 		static object? FromSlot (long* slot, char kind, Type? type = null)
@@ -407,7 +413,7 @@ namespace Android.Runtime
 		public static object? GetStaticField (Type javaClass, string encodedMember)
 		{
 			int dot = encodedMember.IndexOf ('.');
-			return ResolveField (javaClass, encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1))!.GetValue (null);
+			return ResolveField (javaClass, encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1)).GetValue (null);
 		}
 
 		// ---- creating Java-side objects ----
@@ -426,12 +432,8 @@ namespace Android.Runtime
 			if (target is CallableWrapper)
 				return;
 			var ctor = Resolve (target.GetType (), "<init>", sig, false);
-			var parameters = ctor.GetParameters ();
-			var values = new object? [parameters.Length];
-			for (int i = 0; i < parameters.Length; i++)
-				values [i] = ToJavaType (FromSlot ((long*) args + i, Signature (parameters [i].ParameterType) [0], parameters [i].ParameterType), parameters [i].ParameterType);
 			try {
-				ctor.Invoke (target, values);
+				ctor.Invoke (target, Arguments (ctor, (long*) args));
 			} catch (TargetInvocationException e) {
 				throw ToManaged (e.InnerException!);
 			}
@@ -511,11 +513,6 @@ namespace Android.Runtime
 		}
 
 		// ---- calls from the Java side into managed code ----
-
-		static RegisterAttribute? FindRegistered (Type managedType, string name, string sig)
-		{
-			return FindRegisteredMember (managedType, name, sig)?.Register;
-		}
 
 		static (MethodInfo Member, RegisterAttribute Register)? FindRegisteredMember (Type managedType, string name, string sig)
 		{

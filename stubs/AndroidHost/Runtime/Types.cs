@@ -47,8 +47,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) { this = default; z = value; }
 		public JValue (sbyte value) { this = default; b = value; }
 		public JValue (char value) { this = default; c = value; }
@@ -72,7 +70,6 @@ namespace Java.Interop
 	public struct JniObjectReference {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]

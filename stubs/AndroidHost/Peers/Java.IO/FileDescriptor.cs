@@ -13,8 +13,6 @@ namespace Java.IO
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		internal FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public unsafe bool Valid () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("valid.()Z", this, null);
 	}
 
 	[Register ("java/io/FileInputStream", DoNotGenerateAcw=true)]

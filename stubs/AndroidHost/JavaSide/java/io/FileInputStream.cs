@@ -16,8 +16,6 @@ namespace java.io
 	public sealed class FileDescriptor
 	{
 		internal FileStream? Stream;
-
-		public bool valid () => Stream != null && Stream.CanRead;
 	}
 
 	public class FileInputStream
