@@ -10,8 +10,9 @@ static class Program
 		switch (part) {
 		case "transcode": return TranscodeExample.Run (rest);
 		case "flexbox": return FlexboxExample.Run (rest);
+		case "aztec": return AztecExample.Run (rest);
 		}
-		Console.Error.WriteLine ("usage: example transcode INPUT.mp4 OUTPUT.mp4 | example flexbox WIDTH CHILD_WIDTHxCHILD_HEIGHT...");
+		Console.Error.WriteLine ("usage: example transcode INPUT.mp4 OUTPUT.mp4 | example flexbox WIDTH CHILD_WIDTHxCHILD_HEIGHT... | example aztec HTML");
 		return 2;
 	}
 }

@@ -291,8 +291,9 @@ namespace Android.Runtime
 			if (name == "<init>")
 				candidates = javaClass.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 			else {
-				var flags = BindingFlags.Public | BindingFlags.FlattenHierarchy | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
-				var all = javaClass.GetMethods (flags).AsEnumerable ();
+				// Java's protected members are reached through JNI as its public ones are.
+				var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
+				var all = javaClass.GetMethods (flags).Where (m => m.IsPublic || m.IsFamily);
 				if (javaClass.IsInterface && !isStatic)
 					all = all.Concat (javaClass.GetInterfaces ().SelectMany (i => i.GetMethods ())).Concat (typeof (object).GetMethods ());
 				string csName = !isStatic && objectMethods.TryGetValue (name, out var n) ? n : name;

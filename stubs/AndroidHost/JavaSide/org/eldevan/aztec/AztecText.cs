@@ -1,0 +1,240 @@
+// Stand-in for the editor library's org.eldevan.aztec.AztecText (Java side): a rich-text EditText whose content is
+// its Editable, formats being spans on it; HTML goes in and out through AztecParser, formatters change the spans.
+using System.Collections.Generic;
+using android.text;
+using org.eldevan.aztec.formatting;
+using org.eldevan.aztec.spans;
+
+namespace org.eldevan.aztec
+{
+	public partial class AztecText : com.google.android.material.textfield.TextInputEditText, TextWatcher, NoCopySpan, UnknownHtmlSpan.OnUnknownHtmlTappedListener
+	{
+		public sealed class EditorHasChanges : java.lang.Enum
+		{
+			public static readonly EditorHasChanges CHANGES = new ("CHANGES", 0);
+			public static readonly EditorHasChanges NO_CHANGES = new ("NO_CHANGES", 1);
+			public static readonly EditorHasChanges UNKNOWN = new ("UNKNOWN", 2);
+
+			EditorHasChanges (string name, int ordinal) : base (name, ordinal) { }
+
+			public static EditorHasChanges [] values () => new [] { CHANGES, NO_CHANGES, UNKNOWN };
+
+			public static EditorHasChanges valueOf (string name)
+			{
+				foreach (var value in values ())
+					if (value.name () == name)
+						return value;
+				throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.AztecText.EditorHasChanges." + name);
+			}
+		}
+
+		public interface AttributePredicate
+		{
+			bool matches (org.xml.sax.Attributes attrs);
+		}
+
+		readonly AlignmentRendering alignmentRendering;
+		InlineFormatter inlineFormatter;
+		java.util.ArrayList selectedStyles = new ();
+		bool formattingChanged, formattingApplied = true;
+		int verticalParagraphMargin, verticalHeadingMargin, maxImagesWidth, minImagesWidth, drawableFailed, drawableLoading;
+		int lastPressedXCoord, lastPressedYCoord, widthMeasureSpec;
+		bool commentsVisible = true, textChangedListenerDisabled;
+
+		public AztecText (android.content.Context context) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+
+		public AztecText (android.content.Context context, android.util.AttributeSet? attrs) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+
+		public AztecText (android.content.Context context, android.util.AttributeSet? attrs, int defStyleAttr) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+
+		public AztecText (android.content.Context context, AlignmentRendering alignmentRendering) : base (context)
+		{
+			this.alignmentRendering = alignmentRendering;
+			inlineFormatter = new InlineFormatter (this, new InlineFormatter.CodeStyle (0, 0.25f, 0));
+			addTextChangedListener (this);
+		}
+
+		// ---- settings ----
+
+		public AlignmentRendering getAlignmentRendering () => alignmentRendering;
+		public int getVerticalParagraphMargin () => verticalParagraphMargin;
+		public void setVerticalParagraphMargin (int margin) => verticalParagraphMargin = margin;
+		public int getVerticalHeadingMargin () => verticalHeadingMargin;
+		public void setVerticalHeadingMargin (int margin) => verticalHeadingMargin = margin;
+		public int getMaxImagesWidth () => maxImagesWidth;
+		public void setMaxImagesWidth (int width) => maxImagesWidth = width;
+		public int getMinImagesWidth () => minImagesWidth;
+		public void setMinImagesWidth (int width) => minImagesWidth = width;
+		public int getDrawableFailed () => drawableFailed;
+		public void setDrawableFailed (int drawable) => drawableFailed = drawable;
+		public int getDrawableLoading () => drawableLoading;
+		public void setDrawableLoading (int drawable) => drawableLoading = drawable;
+		public bool getCommentsVisible () => commentsVisible;
+		public void setCommentsVisible (bool visible) => commentsVisible = visible;
+		public int getLastPressedXCoord () => lastPressedXCoord;
+		public void setLastPressedXCoord (int x) => lastPressedXCoord = x;
+		public int getLastPressedYCoord () => lastPressedYCoord;
+		public void setLastPressedYCoord (int y) => lastPressedYCoord = y;
+		public int getWidthMeasureSpec () => widthMeasureSpec;
+		public void setWidthMeasureSpec (int spec) => widthMeasureSpec = spec;
+
+		public InlineFormatter getInlineFormatter () => inlineFormatter;
+		public void setInlineFormatter (InlineFormatter formatter) => inlineFormatter = formatter;
+
+		// ---- HTML in and out ----
+
+		/// <summary>Replaces the content with the HTML's text and spans; the cursor goes where the HTML marks it.</summary>
+		public virtual void fromHtml (string source, bool isInit)
+		{
+			var builder = AztecParser.fromHtml (source, getContext (), this);
+			int cursor = consumeCursorPosition (builder);
+			bool wasDisabled = textChangedListenerDisabled;
+			disableTextChangedListener ();
+			setText (builder);
+			if (!wasDisabled)
+				enableTextChangedListener ();
+			setSelection (System.Math.Min (cursor, length ()));
+		}
+
+		public string toHtml (bool withCursorTag) => toHtml (getEditableText (), withCursorTag);
+
+		public string toHtml (Spannable content, bool withCursorTag) => toPlainHtml (content, withCursorTag);
+
+		public string toPlainHtml (bool withCursorTag) => toPlainHtml (getEditableText (), withCursorTag);
+
+		public string toPlainHtml (Spannable content, bool withCursorTag) => AztecParser.toHtml (content, withCursorTag, false);
+
+		/// <summary>The HTML with each block element on a line of its own.</summary>
+		public string toFormattedHtml () => toFormattedHtml (getEditableText ());
+
+		public string toFormattedHtml (Spannable content) => AztecParser.toHtml (content, false, true);
+
+		public bool isEmpty () => length () == 0;
+
+		public virtual void refreshText () => refreshText (true);
+
+		/// <summary>Parses the content's own HTML again, keeping the cursor. There is no focus to steal here.</summary>
+		public virtual void refreshText (bool stealEditorFocus) => fromHtml (toPlainHtml (true), false);
+
+		/// <summary>Removes the meta spans (cursor marks) from the text.</summary>
+		public void clearMetaSpans (Spannable text)
+		{
+			foreach (var span in text.getSpans (0, text.length (), typeof (AztecParser.CursorSpan)))
+				text.removeSpan (span);
+		}
+
+		/// <summary>The position of the builder's cursor mark, which is removed; 0 where it has none.</summary>
+		public int consumeCursorPosition (SpannableStringBuilder text)
+		{
+			int position = 0;
+			var marks = text.getSpans (0, text.length (), typeof (AztecParser.CursorSpan));
+			if (marks.Length > 0)
+				position = text.getSpanStart (marks [0]);
+			clearMetaSpans (text);
+			return position;
+		}
+
+		// ---- formats ----
+
+		public virtual void toggleFormatting (ITextFormat textFormat)
+		{
+			if (InlineFormatter.IsInline (textFormat))
+				inlineFormatter.toggle (textFormat);
+		}
+
+		public bool contains (ITextFormat format, int selStart, int selEnd)
+		{
+			if (InlineFormatter.IsInline (format))
+				return inlineFormatter.containsInlineStyle (format, selStart, selEnd);
+			return false;
+		}
+
+		/// <summary>The formats that the whole range has.</summary>
+		public java.util.ArrayList getAppliedStyles (int selectionStart, int selectionEnd)
+		{
+			var styles = new java.util.ArrayList ();
+			foreach (var format in AztecTextFormat.values ())
+				if (format != AztecTextFormat.FORMAT_NONE && contains (format, selectionStart, selectionEnd))
+					styles.add (format);
+			return styles;
+		}
+
+		/// <summary>The formats at the selection, which text typed there takes.</summary>
+		public java.util.ArrayList getSelectedStyles () => selectedStyles;
+
+		public void setSelectedStyles (java.util.ArrayList styles) => selectedStyles = styles;
+
+		public void removeInlineStylesFromRange (int start, int end)
+		{
+			foreach (var format in AztecTextFormat.values ())
+				if (InlineFormatter.IsInline (format))
+					inlineFormatter.removeInlineStyle (format, start, end);
+		}
+
+		public bool formattingHasChanged () => formattingChanged;
+
+		public bool formattingIsApplied () => formattingApplied;
+
+		public void setFormattingChangesApplied () => formattingApplied = true;
+
+		/// <summary>The formatters tell the editor that the formats at the selection were changed.</summary>
+		internal void FormattingChanged ()
+		{
+			formattingChanged = true;
+			formattingApplied = false;
+		}
+
+		protected override void onSelectionChanged (int selStart, int selEnd)
+		{
+			base.onSelectionChanged (selStart, selEnd);
+			// The base view's constructor sets the first selection before the formatters are made.
+			if (inlineFormatter != null)
+				selectedStyles = getAppliedStyles (selStart, selEnd);
+		}
+
+		// ---- text changes ----
+
+		int changeStart, changeCount;
+
+		public void disableTextChangedListener () => textChangedListenerDisabled = true;
+
+		public void enableTextChangedListener () => textChangedListenerDisabled = false;
+
+		public bool isTextChangedListenerDisabled () => textChangedListenerDisabled;
+
+		public void beforeTextChanged (java.lang.CharSequence text, int start, int count, int after) { }
+
+		public void onTextChanged (java.lang.CharSequence text, int start, int before, int count)
+		{
+			changeStart = start;
+			changeCount = textChangedListenerDisabled ? 0 : count;
+		}
+
+		/// <summary>Text typed at the cursor takes the formats selected there.</summary>
+		public void afterTextChanged (Editable text)
+		{
+			if (changeCount == 0)
+				return;
+			int start = changeStart, end = changeStart + changeCount;
+			changeCount = 0;
+			foreach (var format in new List<object?> (selectedStyles.toArray ()))
+				if (format is ITextFormat textFormat && InlineFormatter.IsInline (textFormat) && !inlineFormatter.containsInlineStyle (textFormat, start, end))
+					inlineFormatter.applyInlineStyle (textFormat, start, end, null);
+		}
+
+		// ---- unknown HTML ----
+
+		public void onUnknownHtmlTapped (UnknownHtmlSpan unknownHtmlSpan) => showBlockEditorDialog (unknownHtmlSpan, unknownHtmlSpan.getRawHtml ().ToString ());
+
+		/// <summary>There is no screen here: the dialog is confirmed with the HTML it was given, which replaces the block.</summary>
+		public void showBlockEditorDialog (UnknownHtmlSpan unknownHtmlSpan, string html)
+		{
+			var text = getEditableText ();
+			int start = text.getSpanStart (unknownHtmlSpan), end = text.getSpanEnd (unknownHtmlSpan);
+			if (start < 0)
+				return;
+			text.removeSpan (unknownHtmlSpan);
+			text.replace (start, end, AztecParser.fromHtml (html, getContext (), this));
+		}
+	}
+}
