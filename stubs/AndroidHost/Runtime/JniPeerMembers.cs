@@ -63,6 +63,12 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
+			/// <summary>
+			/// A virtual call goes virtual only on a peer of exactly this type; from a managed subclass (its override
+			/// calling base) it runs the Java member itself, as Java.Interop does.
+			/// </summary>
+			bool Nonvirtual (IJavaPeerable self) => self.GetType () != members.ManagedPeerType;
+
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
 				return new JniObjectReference (JavaVM.AllocObject (members.JniPeerType.Class, declaringType));
@@ -73,12 +79,12 @@ namespace Java.Interop
 				JavaVM.RunConstructor (self.PeerReference.Handle, constructorSignature, parameters);
 			}
 
-			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters, false);
-			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters, false)!;
-			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, self, parameters, false)!;
-			public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) members.Invoke (encodedMember, self, parameters, false)!;
-			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) members.Invoke (encodedMember, self, parameters, false)!;
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (members.Invoke (encodedMember, self, parameters, false));
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters, Nonvirtual (self));
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters, Nonvirtual (self))!;
+			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, self, parameters, Nonvirtual (self))!;
+			public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) members.Invoke (encodedMember, self, parameters, Nonvirtual (self))!;
+			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) members.Invoke (encodedMember, self, parameters, Nonvirtual (self))!;
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (members.Invoke (encodedMember, self, parameters, Nonvirtual (self)));
 
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters, true);
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters, true)!;
