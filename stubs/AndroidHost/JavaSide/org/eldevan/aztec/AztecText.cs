@@ -4,10 +4,14 @@ using System.Collections.Generic;
 using android.text;
 using org.eldevan.aztec.formatting;
 using org.eldevan.aztec.spans;
+using org.eldevan.aztec.watchers;
+using org.eldevan.aztec.watchers.@event;
+using org.eldevan.aztec.watchers.@event.sequence;
+using org.eldevan.aztec.watchers.@event.text;
 
 namespace org.eldevan.aztec
 {
-	public partial class AztecText : com.google.android.material.textfield.TextInputEditText, TextWatcher, NoCopySpan, UnknownHtmlSpan.OnUnknownHtmlTappedListener
+	public partial class AztecText : com.google.android.material.textfield.TextInputEditText, TextWatcher, NoCopySpan, UnknownHtmlSpan.OnUnknownHtmlTappedListener, IEventInjector
 	{
 		public sealed class EditorHasChanges : java.lang.Enum
 		{
@@ -51,6 +55,7 @@ namespace org.eldevan.aztec
 		{
 			this.alignmentRendering = alignmentRendering;
 			inlineFormatter = new InlineFormatter (this, new InlineFormatter.CodeStyle (0, 0.25f, 0));
+			observationQueue = new ObservationQueue (this);
 			addTextChangedListener (this);
 		}
 
@@ -194,7 +199,9 @@ namespace org.eldevan.aztec
 
 		// ---- text changes ----
 
-		int changeStart, changeCount;
+		ObservationQueue observationQueue;
+		TextWatcherEvent.Builder textWatcherEventBuilder = new ();
+		bool observationQueueBeingPopulated = true;
 
 		public void disableTextChangedListener () => textChangedListenerDisabled = true;
 
@@ -202,24 +209,60 @@ namespace org.eldevan.aztec
 
 		public bool isTextChangedListenerDisabled () => textChangedListenerDisabled;
 
-		public void beforeTextChanged (java.lang.CharSequence text, int start, int count, int after) { }
+		public ObservationQueue getObservationQueue () => observationQueue;
+
+		public void setObservationQueue (ObservationQueue queue) => observationQueue = queue;
+
+		public TextWatcherEvent.Builder getTextWatcherEventBuilder () => textWatcherEventBuilder;
+
+		public void setTextWatcherEventBuilder (TextWatcherEvent.Builder builder) => textWatcherEventBuilder = builder;
+
+		public void enableObservationQueue () => observationQueueBeingPopulated = true;
+
+		public void disableObservationQueue () => observationQueueBeingPopulated = false;
+
+		public bool isObservationQueueBeingPopulated () => observationQueueBeingPopulated;
+
+		/// <summary>Each change of the text is built into an event of the observation queue while the queue is on.</summary>
+		public void beforeTextChanged (java.lang.CharSequence text, int start, int count, int after)
+		{
+			if (!textChangedListenerDisabled && observationQueueBeingPopulated)
+				textWatcherEventBuilder.setBeforeEventData (new BeforeTextChangedEventData (new SpannableStringBuilder (text), start, count, after));
+		}
 
 		public void onTextChanged (java.lang.CharSequence text, int start, int before, int count)
 		{
-			changeStart = start;
-			changeCount = textChangedListenerDisabled ? 0 : count;
+			if (textChangedListenerDisabled)
+				return;
+			if (observationQueueBeingPopulated)
+				textWatcherEventBuilder.setOnEventData (new OnTextChangedEventData (new SpannableStringBuilder (text), start, before, count));
+			inlineFormatter.handleInlineStyling (new TextChangedEvent (text, start, before, count));
 		}
 
-		/// <summary>Text typed at the cursor takes the formats selected there.</summary>
 		public void afterTextChanged (Editable text)
 		{
-			if (changeCount == 0)
+			if (textChangedListenerDisabled || !observationQueueBeingPopulated)
 				return;
-			int start = changeStart, end = changeStart + changeCount;
-			changeCount = 0;
-			foreach (var format in new List<object?> (selectedStyles.toArray ()))
-				if (format is ITextFormat textFormat && InlineFormatter.IsInline (textFormat) && !inlineFormatter.containsInlineStyle (textFormat, start, end))
-					inlineFormatter.applyInlineStyle (textFormat, start, end, null);
+			textWatcherEventBuilder.setAfterEventData (new AfterTextChangedEventData (new SpannableStringBuilder (text)));
+			var built = textWatcherEventBuilder.build ();
+			textWatcherEventBuilder = new TextWatcherEvent.Builder ();
+			observationQueue.add (built);
+		}
+
+		/// <summary>Applies the change that the event tells (what its on-data replaced) to the text, unobserved.</summary>
+		public virtual void executeEvent (TextWatcherEvent data)
+		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "executeEvent", "(Lorg/eldevan/aztec/watchers/event/text/TextWatcherEvent;)V", out _, typeof (void), data))
+				return;
+			var on = data.getOnEventData ();
+			var changed = on?.getTextOn ();
+			if (on == null || changed == null)
+				return;
+			bool wasPopulated = observationQueueBeingPopulated;
+			disableObservationQueue ();
+			getEditableText ().replace (on.getStart (), on.getStart () + on.getBefore (), changed, on.getStart (), on.getStart () + on.getCount ());
+			if (wasPopulated)
+				enableObservationQueue ();
 		}
 
 		// ---- unknown HTML ----

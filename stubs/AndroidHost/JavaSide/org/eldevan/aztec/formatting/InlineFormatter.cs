@@ -208,6 +208,17 @@ namespace org.eldevan.aztec.formatting
 
 		public bool isSameInlineSpanType (IAztecInlineSpan firstSpan, IAztecInlineSpan secondSpan) => ClassOf (firstSpan) == ClassOf (secondSpan);
 
+		/// <summary>Text typed at the cursor takes the inline formats selected there.</summary>
+		public void handleInlineStyling (watchers.TextChangedEvent textChangedEvent)
+		{
+			int start = textChangedEvent.getStart (), end = start + textChangedEvent.getCount ();
+			if (end <= start || end > getEditableText ().length ())
+				return;
+			foreach (var format in getEditor ().getSelectedStyles ().toArray ())
+				if (IsInline ((ITextFormat?) format) && !containsInlineStyle ((ITextFormat) format!, start, end))
+					applyInlineStyle ((ITextFormat) format!, start, end, null);
+		}
+
 		/// <summary>With the cursor at the very start of the text, no inline format is carried on to what is typed there.</summary>
 		public void tryRemoveLeadingInlineStyle ()
 		{
