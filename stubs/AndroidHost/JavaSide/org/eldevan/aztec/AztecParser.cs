@@ -35,7 +35,11 @@ namespace org.eldevan.aztec
 		};
 
 		/// <summary>Elements with no text of their own, standing on one placeholder character.</summary>
-		public static readonly Dictionary<string, Func<AztecText?, AztecAttributes, object>> ObjectTags = new ();
+		public static readonly Dictionary<string, Func<AztecText?, AztecAttributes, object>> ObjectTags = new () {
+			{ "img", (e, a) => new AztecImageSpan (null, a, e?.getOnImageTappedListener (), e?.getOnMediaDeletedListener ()) },
+			{ "video", (e, a) => new AztecVideoSpan (null, a, e?.getOnVideoTappedListener (), e?.getOnMediaDeletedListener ()) },
+			{ "audio", (e, a) => new AztecAudioSpan (null, a, e?.getOnAudioTappedListener (), e?.getOnMediaDeletedListener ()) },
+		};
 
 		static readonly HashSet<string> voidTags = new () { "br", "hr", "img", "input", "meta", "link", "source", "wbr" };
 

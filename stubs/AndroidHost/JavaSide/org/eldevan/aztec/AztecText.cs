@@ -37,6 +37,47 @@ namespace org.eldevan.aztec
 			bool matches (org.xml.sax.Attributes attrs);
 		}
 
+		public interface OnAudioTappedListener
+		{
+			void onAudioTapped (AztecAttributes attrs);
+		}
+
+		public interface OnAztecKeyListener
+		{
+			bool onBackspaceKey ();
+			bool onEnterKey (Spannable text, bool firedAfterTextChanged, int selStart, int selEnd);
+		}
+
+		public interface OnImageTappedListener
+		{
+			void onImageTapped (AztecAttributes attrs, int naturalWidth, int naturalHeight);
+		}
+
+		public interface OnImeBackListener
+		{
+			void onImeBack ();
+		}
+
+		public interface OnLinkTappedListener
+		{
+			void onLinkTapped (android.view.View widget, string url);
+		}
+
+		public interface OnMediaDeletedListener
+		{
+			void onMediaDeleted (AztecAttributes attrs);
+		}
+
+		public interface OnVideoInfoRequestedListener
+		{
+			void onVideoInfoRequested (AztecAttributes attrs);
+		}
+
+		public interface OnVideoTappedListener
+		{
+			void onVideoTapped (AztecAttributes attrs);
+		}
+
 		readonly AlignmentRendering alignmentRendering;
 		InlineFormatter inlineFormatter;
 		java.util.ArrayList selectedStyles = new ();
@@ -82,6 +123,34 @@ namespace org.eldevan.aztec
 		public void setLastPressedYCoord (int y) => lastPressedYCoord = y;
 		public int getWidthMeasureSpec () => widthMeasureSpec;
 		public void setWidthMeasureSpec (int spec) => widthMeasureSpec = spec;
+
+		// ---- listeners and getters (the Aztec builder sets most of them) ----
+
+		OnImageTappedListener? onImageTappedListener;
+		OnVideoTappedListener? onVideoTappedListener;
+		OnAudioTappedListener? onAudioTappedListener;
+		OnMediaDeletedListener? onMediaDeletedListener;
+		OnVideoInfoRequestedListener? onVideoInfoRequestedListener;
+		OnLinkTappedListener? onLinkTappedListener;
+		Html.ImageGetter? imageGetter;
+		Html.VideoThumbnailGetter? videoThumbnailGetter;
+
+		public OnImageTappedListener? getOnImageTappedListener () => onImageTappedListener;
+		public void setOnImageTappedListener (OnImageTappedListener? listener) => onImageTappedListener = listener;
+		public OnVideoTappedListener? getOnVideoTappedListener () => onVideoTappedListener;
+		public void setOnVideoTappedListener (OnVideoTappedListener? listener) => onVideoTappedListener = listener;
+		public OnAudioTappedListener? getOnAudioTappedListener () => onAudioTappedListener;
+		public void setOnAudioTappedListener (OnAudioTappedListener? listener) => onAudioTappedListener = listener;
+		public OnMediaDeletedListener? getOnMediaDeletedListener () => onMediaDeletedListener;
+		public void setOnMediaDeletedListener (OnMediaDeletedListener? listener) => onMediaDeletedListener = listener;
+		public OnVideoInfoRequestedListener? getOnVideoInfoRequestedListener () => onVideoInfoRequestedListener;
+		public void setOnVideoInfoRequestedListener (OnVideoInfoRequestedListener? listener) => onVideoInfoRequestedListener = listener;
+		public OnLinkTappedListener? getOnLinkTappedListener () => onLinkTappedListener;
+		public void setOnLinkTappedListener (OnLinkTappedListener? listener) => onLinkTappedListener = listener;
+		public Html.ImageGetter? getImageGetter () => imageGetter;
+		public void setImageGetter (Html.ImageGetter? getter) => imageGetter = getter;
+		public Html.VideoThumbnailGetter? getVideoThumbnailGetter () => videoThumbnailGetter;
+		public void setVideoThumbnailGetter (Html.VideoThumbnailGetter? getter) => videoThumbnailGetter = getter;
 
 		public InlineFormatter getInlineFormatter () => inlineFormatter;
 		public void setInlineFormatter (InlineFormatter formatter) => inlineFormatter = formatter;
@@ -188,6 +257,11 @@ namespace org.eldevan.aztec
 			formattingChanged = true;
 			formattingApplied = false;
 		}
+
+		/// <summary>Every change of the content (its text or its spans) made through the editor or its formatters ends here.</summary>
+		internal void ContentChanged () => OnContentChanged ();
+
+		partial void OnContentChanged ();
 
 		protected override void onSelectionChanged (int selStart, int selEnd)
 		{
