@@ -266,8 +266,9 @@ namespace org.eldevan.aztec
 		protected override void onSelectionChanged (int selStart, int selEnd)
 		{
 			base.onSelectionChanged (selStart, selEnd);
-			// The base view's constructor sets the first selection before the formatters are made.
-			if (inlineFormatter != null)
+			// The base view's constructor sets the first selection before the formatters are made; a cursor that an
+			// edit moves keeps the styles selected for that edit.
+			if (inlineFormatter != null && !textChanging)
 				selectedStyles = getAppliedStyles (selStart, selEnd);
 		}
 
@@ -275,7 +276,7 @@ namespace org.eldevan.aztec
 
 		ObservationQueue observationQueue;
 		TextWatcherEvent.Builder textWatcherEventBuilder = new ();
-		bool observationQueueBeingPopulated = true;
+		bool observationQueueBeingPopulated = true, textChanging;
 
 		public void disableTextChangedListener () => textChangedListenerDisabled = true;
 
@@ -300,6 +301,7 @@ namespace org.eldevan.aztec
 		/// <summary>Each change of the text is built into an event of the observation queue while the queue is on.</summary>
 		public void beforeTextChanged (java.lang.CharSequence text, int start, int count, int after)
 		{
+			textChanging = true;
 			if (!textChangedListenerDisabled && observationQueueBeingPopulated)
 				textWatcherEventBuilder.setBeforeEventData (new BeforeTextChangedEventData (new SpannableStringBuilder (text), start, count, after));
 		}
@@ -315,6 +317,7 @@ namespace org.eldevan.aztec
 
 		public void afterTextChanged (Editable text)
 		{
+			textChanging = false;
 			if (textChangedListenerDisabled || !observationQueueBeingPopulated)
 				return;
 			textWatcherEventBuilder.setAfterEventData (new AfterTextChangedEventData (new SpannableStringBuilder (text)));
