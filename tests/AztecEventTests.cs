@@ -91,6 +91,36 @@ public class AztecEventTests
 		Assert.False (queue.Contains (typedA));
 	}
 
+	/// <summary>Two characters typed become their capitals.</summary>
+	class TwoCapitalsTyped : TwoCharactersTyped
+	{
+		public override TextWatcherEvent? BuildReplacementEventWithSequenceData (EventSequence? sequence)
+			=> Event ("", base.BuildReplacementEventWithSequenceData (sequence)!.AfterEventData.TextAfter!.ToString ().ToUpperInvariant (), 0, 0, 2);
+	}
+
+	[Fact]
+	public void A20_Editor_QueuesItsTextChanges_AndExecutesTheReplacement ()
+	{
+		var editor = new Org.Eldevan.Aztec.AztecText (new Android.App.Activity ());
+		var bucket = new TypingBucket ();
+		var operation = new TwoCapitalsTyped ();
+		bucket.UserOperations.Clear ();
+		bucket.UserOperations.Add (operation);
+		editor.ObservationQueue.Buckets.Add (bucket);
+		Assert.Same (editor, editor.ObservationQueue.Injector);
+		Assert.True (editor.IsObservationQueueBeingPopulated);
+
+		editor.EditableText!.Insert (0, new Java.Lang.String ("x"));
+		Assert.Equal (1, editor.ObservationQueue.Size);
+		editor.EditableText!.Insert (1, new Java.Lang.String ("y"));
+		Assert.Equal ((2, 0), (operation.Asked, editor.ObservationQueue.Size));
+		Assert.Equal (("XY", 2), (editor.Text, editor.SelectionStart));
+
+		editor.DisableObservationQueue ();
+		editor.EditableText!.Insert (2, new Java.Lang.String ("z"));
+		Assert.Equal ((2, 0), (operation.Asked, editor.ObservationQueue.Size));
+	}
+
 	[Fact]
 	public void A20_Queue_DropsEventsNoOperationMayGrowFrom_KeepsAllWithoutBuckets ()
 	{

@@ -326,18 +326,20 @@ namespace org.eldevan.aztec
 			observationQueue.add (built);
 		}
 
-		/// <summary>Applies the change that the event tells (what its on-data replaced) to the text, unobserved.</summary>
+		/// <summary>The content becomes the event's text after its change, the cursor the end of the change; unobserved.</summary>
 		public virtual void executeEvent (TextWatcherEvent data)
 		{
 			if (Android.Runtime.JavaVM.CallOverride (this, "executeEvent", "(Lorg/eldevan/aztec/watchers/event/text/TextWatcherEvent;)V", out _, typeof (void), data))
 				return;
-			var on = data.getOnEventData ();
-			var changed = on?.getTextOn ();
-			if (on == null || changed == null)
+			var after = data.getAfterEventData ()?.getTextAfter ();
+			if (after == null)
 				return;
+			var on = data.getOnEventData ();
 			bool wasPopulated = observationQueueBeingPopulated;
 			disableObservationQueue ();
-			getEditableText ().replace (on.getStart (), on.getStart () + on.getBefore (), changed, on.getStart (), on.getStart () + on.getCount ());
+			getEditableText ().replace (0, length (), after);
+			if (on != null)
+				setSelection (System.Math.Min (on.getStart () + on.getCount (), length ()));
 			if (wasPopulated)
 				enableObservationQueue ();
 		}
