@@ -1,5 +1,6 @@
 // The Aztec part of the example: the host makes the editor from its Activity, loads the given HTML, prints it back,
-// makes the first word bold and prints the HTML again.
+// makes the first word bold and prints the HTML again; at the end it undoes the last step, prints the HTML and says
+// whether the editor has changes since the HTML was loaded.
 using System;
 using Android.App;
 using Org.Eldevan.Aztec;
@@ -28,6 +29,10 @@ static class AztecExample
 		editor.SetSelection (0, end);
 		editor.ToggleFormatting (AztecTextFormat.FormatBold);
 		Console.WriteLine (editor.ToHtml (false));
+
+		editor.Undo ();
+		Console.WriteLine (editor.ToHtml (false));
+		Console.WriteLine ("changes: " + editor.HasChanges ());
 		return 0;
 	}
 }

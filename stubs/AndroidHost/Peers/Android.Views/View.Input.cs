@@ -1,4 +1,4 @@
-// Stand-in for the binding runtime's Android.Views.View ids, visibility and input (View.IOnTouchListener with its invoker),
+// Stand-in for the binding runtime's Android.Views.View ids, visibility, focus and input (View.IOnTouchListener with its invoker),
 // and the ViewGroup children calls.
 using System;
 using Android.Runtime;
@@ -31,6 +31,10 @@ namespace Android.Views
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setVisibility.(I)V", this, __args);
 			}
 		}
+
+		public virtual unsafe bool IsFocused => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isFocused.()Z", this, null);
+
+		public unsafe bool RequestFocus () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("requestFocus.()Z", this, null);
 
 		public unsafe View? FindViewById (int id)
 		{

@@ -1,5 +1,6 @@
 // Stand-in for the device's android.view.View ids, visibility and input (Java side): the device delivers a touch
-// or a key through dispatchTouchEvent / dispatchKeyEvent; a ViewGroup holds its children.
+// or a key through dispatchTouchEvent / dispatchKeyEvent; a ViewGroup holds its children; one view of a view tree
+// has the focus.
 namespace android.view
 {
 	public partial class View
@@ -13,6 +14,7 @@ namespace android.view
 		int visibility = VISIBLE;
 		OnTouchListener? touchListener;
 		internal ViewGroup? parent;
+		bool focused;
 
 		public int getId () => id;
 
@@ -30,6 +32,23 @@ namespace android.view
 		public View? findViewById (int id) => id == NO_ID ? null : findViewTraversal (id);
 
 		protected virtual View? findViewTraversal (int id) => this.id == id ? this : null;
+
+		public ViewGroup? getParent () => parent;
+
+		public bool isFocused () => focused;
+
+		/// <summary>The view takes the focus from the view of its tree that had it.</summary>
+		public bool requestFocus ()
+		{
+			View root = this;
+			while (root.parent != null)
+				root = root.parent;
+			root.clearFocusTree ();
+			focused = true;
+			return true;
+		}
+
+		internal virtual void clearFocusTree () => focused = false;
 
 		public void setOnTouchListener (OnTouchListener? l) => touchListener = l;
 
@@ -67,6 +86,13 @@ namespace android.view
 		{
 			if (children.Remove (view))
 				view.parent = null;
+		}
+
+		internal override void clearFocusTree ()
+		{
+			base.clearFocusTree ();
+			foreach (var child in children)
+				child.clearFocusTree ();
 		}
 
 		protected override View? findViewTraversal (int id)

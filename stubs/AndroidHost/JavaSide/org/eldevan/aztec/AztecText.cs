@@ -168,6 +168,7 @@ namespace org.eldevan.aztec
 			if (!wasDisabled)
 				enableTextChangedListener ();
 			setSelection (System.Math.Min (cursor, length ()));
+			OnHtmlLoaded (isInit);
 		}
 
 		public string toHtml (bool withCursorTag) => toHtml (getEditableText (), withCursorTag);
@@ -181,7 +182,7 @@ namespace org.eldevan.aztec
 		/// <summary>The HTML with each block element on a line of its own.</summary>
 		public string toFormattedHtml () => toFormattedHtml (getEditableText ());
 
-		public string toFormattedHtml (Spannable content) => AztecParser.toHtml (content, false, true);
+		public string toFormattedHtml (Spannable content) => AztecParser.toHtml (content, false, !shouldSkipTidying ());
 
 		public bool isEmpty () => length () == 0;
 
@@ -263,11 +264,13 @@ namespace org.eldevan.aztec
 
 		partial void OnContentChanged ();
 
+		partial void OnHtmlLoaded (bool isInit);
+
 		protected override void onSelectionChanged (int selStart, int selEnd)
 		{
 			base.onSelectionChanged (selStart, selEnd);
 			// The base view's constructor sets the first selection before the formatters are made.
-			if (inlineFormatter != null)
+			if (inlineFormatter != null && !onSelectionListenerDisabled)
 				selectedStyles = getAppliedStyles (selStart, selEnd);
 		}
 
@@ -310,17 +313,21 @@ namespace org.eldevan.aztec
 				return;
 			if (observationQueueBeingPopulated)
 				textWatcherEventBuilder.setOnEventData (new OnTextChangedEventData (new SpannableStringBuilder (text), start, before, count));
-			inlineFormatter.handleInlineStyling (new TextChangedEvent (text, start, before, count));
+			if (inlineTextHandlerEnabled)
+				inlineFormatter.handleInlineStyling (new TextChangedEvent (text, start, before, count));
 		}
 
 		public void afterTextChanged (Editable text)
 		{
-			if (textChangedListenerDisabled || !observationQueueBeingPopulated)
+			if (textChangedListenerDisabled)
 				return;
-			textWatcherEventBuilder.setAfterEventData (new AfterTextChangedEventData (new SpannableStringBuilder (text)));
-			var built = textWatcherEventBuilder.build ();
-			textWatcherEventBuilder = new TextWatcherEvent.Builder ();
-			observationQueue.add (built);
+			if (observationQueueBeingPopulated) {
+				textWatcherEventBuilder.setAfterEventData (new AfterTextChangedEventData (new SpannableStringBuilder (text)));
+				var built = textWatcherEventBuilder.build ();
+				textWatcherEventBuilder = new TextWatcherEvent.Builder ();
+				observationQueue.add (built);
+			}
+			ContentChanged ();
 		}
 
 		/// <summary>Applies the change that the event tells (what its on-data replaced) to the text, unobserved.</summary>

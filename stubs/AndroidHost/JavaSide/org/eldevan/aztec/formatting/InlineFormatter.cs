@@ -105,6 +105,7 @@ namespace org.eldevan.aztec.formatting
 			getEditableText ().setSpan (span, start, end, Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
 			joinStyleSpans (start, end);
 			getEditor ().FormattingChanged ();
+			getEditor ().ContentChanged ();
 		}
 
 		/// <summary>At a cursor: a span of the format ends at or goes over it; over a range: every character has the format.</summary>
@@ -124,12 +125,14 @@ namespace org.eldevan.aztec.formatting
 		{
 			foreach (var span in Spans (textFormat, start, end))
 				Cut (span, start, end);
+			getEditor ().ContentChanged ();
 		}
 
 		public void removeInlineStyle (IAztecInlineSpan spanToRemove, int start, int end)
 		{
 			foreach (var span in Spans (null, start, end).Where (s => isSameInlineSpanType (s, spanToRemove)))
 				Cut (span, start, end);
+			getEditor ().ContentChanged ();
 		}
 
 		/// <summary>Takes [start, end) out of the span: what it covers outside that range stays, as one or two spans.</summary>
