@@ -182,16 +182,16 @@ public class AztecHistoryTests
 	}
 
 	[Fact]
-	public void A10_PasteReplacesTheRangeAndIsAStepToUndo ()
+	public void A10_PasteReplacesTheRangeInItsParagraphAndIsAStepToUndo ()
 	{
-		var editor = Editor ("<i>one</i> two");
+		var editor = Editor ("<p><i>one</i> two</p>");
 		var text = editor.EditableText!;
 		editor.Copy (text, 0, 3);
 		editor.Copy (text, 5, 5);
 		editor.Paste (text, 4, 7, false);
-		Assert.Equal ("<i>one</i> <i>one</i>", editor.ToHtml (false));
+		Assert.Equal ("<p><i>one</i> <i>one</i></p>", editor.ToHtml (false));
 		editor.Undo ();
-		Assert.Equal ("<i>one</i> two", editor.ToHtml (false));
+		Assert.Equal ("<p><i>one</i> two</p>", editor.ToHtml (false));
 	}
 
 	[Fact]

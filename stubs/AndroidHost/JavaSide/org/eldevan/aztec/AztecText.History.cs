@@ -80,8 +80,8 @@ namespace org.eldevan.aztec
 		}
 
 		/// <summary>
-		/// Replaces the range from min to max with the clipboard's text: plain, or parsed from its HTML with its formats;
-		/// the cursor goes after it. Nothing for an empty clipboard.
+		/// Replaces the range from min to max with the clipboard's text: plain, or parsed from its HTML with its inline
+		/// formats; the cursor goes after it. Nothing for an empty clipboard.
 		/// </summary>
 		public void paste (Editable editable, int min, int max, bool asPlainText)
 		{
@@ -90,7 +90,14 @@ namespace org.eldevan.aztec
 				return;
 			var item = clip.getItemAt (0);
 			string? html = item.getHtmlText ();
-			java.lang.CharSequence pasted = asPlainText || html == null ? item.coerceToText (getContext ()) : AztecParser.fromHtml (html, getContext (), this);
+			java.lang.CharSequence pasted = item.coerceToText (getContext ());
+			if (!asPlainText && html != null) {
+				// The text comes with its inline formats; it takes the blocks (paragraphs) of the place it goes to.
+				var parsed = AztecParser.fromHtml (html, getContext (), this);
+				foreach (var block in parsed.getSpans (0, parsed.length (), typeof (spans.IAztecBlockSpan)))
+					parsed.removeSpan (block);
+				pasted = parsed;
+			}
 			// Pasted text keeps its own formats: it does not take those selected at the cursor, as typed text does.
 			bool handling = inlineTextHandlerEnabled;
 			inlineTextHandlerEnabled = false;
