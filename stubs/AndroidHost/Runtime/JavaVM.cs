@@ -213,6 +213,8 @@ namespace Android.Runtime
 
 		public static bool IsInstanceOf (object value, Type javaClass)
 		{
+			if (value is JavaProxy proxy)
+				value = proxy.Wrapper;
 			if (javaClass.IsInstanceOfType (value))
 				return true;
 			if (value is string)

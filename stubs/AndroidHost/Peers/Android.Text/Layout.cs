@@ -1,4 +1,5 @@
-// Stand-in for the binding runtime's Android.Text.Layout peer (android.text.Layout): only its Layout.Alignment enum.
+// Stand-in for the binding runtime's Android.Text.Layout peer (android.text.Layout) with its invoker: where a line and
+// a character are drawn, and the Layout.Alignment enum.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -13,6 +14,26 @@ namespace Android.Text
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		protected Layout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		unsafe int Int32Of (string member, int value)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (value);
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (member, this, __args);
+		}
+
+		public int GetLineForOffset (int offset) => Int32Of ("getLineForOffset.(I)I", offset);
+
+		public int GetLineTop (int line) => Int32Of ("getLineTop.(I)I", line);
+
+		public int GetLineBottom (int line) => Int32Of ("getLineBottom.(I)I", line);
+
+		public unsafe float GetPrimaryHorizontal (int offset)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (offset);
+			return _members.InstanceMethods.InvokeNonvirtualSingleMethod ("getPrimaryHorizontal.(I)F", this, __args);
+		}
 
 		[Register ("android/text/Layout$Alignment", DoNotGenerateAcw=true)]
 		public sealed partial class Alignment : Java.Lang.Enum
@@ -50,5 +71,11 @@ namespace Android.Text
 				return (Alignment []?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (Alignment));
 			}
 		}
+	}
+
+	[Register ("android/text/Layout", DoNotGenerateAcw=true)]
+	internal partial class LayoutInvoker : Layout
+	{
+		public LayoutInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -1,5 +1,5 @@
-// Stand-in for the binding runtime's Android.Views.View ids, visibility and input (View.IOnTouchListener with its invoker),
-// and the ViewGroup children calls.
+// Stand-in for the binding runtime's Android.Views.View ids, visibility, state and input (View.IOnTouchListener with its
+// invoker, clicks, keys before the input method), and the ViewGroup children calls.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -30,6 +30,19 @@ namespace Android.Views
 				__args [0] = new JniArgumentValue ((int) value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setVisibility.(I)V", this, __args);
 			}
+		}
+
+		public virtual unsafe bool Selected => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSelected.()Z", this, null);
+
+		public virtual unsafe bool Enabled => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isEnabled.()Z", this, null);
+
+		public virtual unsafe bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
+
+		public virtual unsafe bool DispatchKeyEventPreIme (KeyEvent? e)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("dispatchKeyEventPreIme.(Landroid/view/KeyEvent;)Z", this, __args);
 		}
 
 		public unsafe View? FindViewById (int id)

@@ -46,6 +46,8 @@ namespace Android.Widget
 			}
 		}
 
+		public unsafe Android.Text.Layout? Layout => Java.Lang.Object.GetObject<Android.Text.Layout> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getLayout.()Landroid/text/Layout;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+
 		public unsafe int Length () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("length.()I", this, null);
 
 		public unsafe int SelectionStart => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getSelectionStart.()I", this, null);

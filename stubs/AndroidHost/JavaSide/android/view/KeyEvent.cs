@@ -6,6 +6,10 @@ namespace android.view
 	{
 		public const int ACTION_DOWN = 0;
 		public const int ACTION_UP = 1;
+		public const int KEYCODE_BACK = 4;
+		public const int KEYCODE_B = 30;
+		public const int KEYCODE_I = 37;
+		public const int KEYCODE_U = 49;
 		public const int KEYCODE_ENTER = 66;
 		public const int KEYCODE_DEL = 67;
 		public const int META_SHIFT_ON = 0x1;

@@ -1,5 +1,5 @@
-// Stand-in for the device's android.view.View ids, visibility and input (Java side): the device delivers a touch
-// or a key through dispatchTouchEvent / dispatchKeyEvent; a ViewGroup holds its children.
+// Stand-in for the device's android.view.View ids, visibility, state and input (Java side): the device delivers a
+// touch, a key or a click through dispatchTouchEvent / dispatchKeyEvent(PreIme) / performClick; a ViewGroup holds its children.
 namespace android.view
 {
 	public partial class View
@@ -11,7 +11,9 @@ namespace android.view
 
 		int id = NO_ID;
 		int visibility = VISIBLE;
+		bool selected, enabled = true;
 		OnTouchListener? touchListener;
+		OnClickListener? clickListener;
 		internal ViewGroup? parent;
 
 		public int getId () => id;
@@ -31,7 +33,26 @@ namespace android.view
 
 		protected virtual View? findViewTraversal (int id) => this.id == id ? this : null;
 
+		public bool isSelected () => selected;
+
+		public void setSelected (bool selected) => this.selected = selected;
+
+		public bool isEnabled () => enabled;
+
+		public void setEnabled (bool enabled) => this.enabled = enabled;
+
 		public void setOnTouchListener (OnTouchListener? l) => touchListener = l;
+
+		public void setOnClickListener (OnClickListener? l) => clickListener = l;
+
+		/// <summary>The device's click on the view: its click listener hears it; true when there is one.</summary>
+		public bool performClick ()
+		{
+			if (clickListener == null)
+				return false;
+			clickListener.onClick (this);
+			return true;
+		}
 
 		public virtual bool dispatchTouchEvent (MotionEvent e)
 		{
@@ -51,6 +72,11 @@ namespace android.view
 			return false;
 		}
 
+		/// <summary>A key before the input method sees it (e.g. the back key that closes the keyboard).</summary>
+		public bool dispatchKeyEventPreIme (KeyEvent e) => onKeyPreIme (e.getKeyCode (), e);
+
+		public virtual bool onKeyPreIme (int keyCode, KeyEvent e) => false;
+
 		public virtual bool onKeyDown (int keyCode, KeyEvent e) => false;
 
 		public virtual bool onKeyUp (int keyCode, KeyEvent e) => false;
@@ -58,6 +84,11 @@ namespace android.view
 		public interface OnTouchListener
 		{
 			bool onTouch (View v, MotionEvent e);
+		}
+
+		public interface OnClickListener
+		{
+			void onClick (View v);
 		}
 	}
 

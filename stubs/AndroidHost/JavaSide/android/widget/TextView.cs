@@ -1,7 +1,7 @@
 // Stand-in for the device's android.widget.TextView and EditText (Java side): the text is an Editable whose
-// changes reach the text watchers added to the view and whose selection changes reach onSelectionChanged; an
-// EditText edits it at the cursor on the Enter and Delete keys. Layout attributes are not read (there are no
-// resources here).
+// changes reach the text watchers added to the view and whose selection changes reach onSelectionChanged; it is
+// laid out by a DynamicLayout inside the padding; an EditText edits it at the cursor on the Enter and Delete keys
+// and puts the cursor where it is tapped. Layout attributes are not read (there are no resources here).
 using System.Collections.Generic;
 using android.text;
 
@@ -29,6 +29,16 @@ namespace android.widget
 		public Editable getEditableText () => text;
 
 		public int length () => text.length ();
+
+		public Layout getLayout () => new DynamicLayout (text);
+
+		/// <summary>The offset of the character under a point of the view.</summary>
+		public int getOffsetForPosition (float x, float y)
+		{
+			var layout = getLayout ();
+			int line = layout.getLineForVertical ((int) y - getPaddingTop ());
+			return layout.getOffsetForHorizontal (line, x - getPaddingLeft ());
+		}
 
 		/// <summary>The watchers hear the whole old text replaced by the new one; the cursor goes to the start.</summary>
 		public void setText (java.lang.CharSequence? newText)
@@ -123,6 +133,15 @@ namespace android.widget
 		public void setSelection (int index) => setSelection (index, index);
 
 		public void selectAll () => Selection.selectAll (getEditableText ());
+
+		/// <summary>A tap (the touch lifted) puts the cursor at the character under it.</summary>
+		public override bool onTouchEvent (android.view.MotionEvent e)
+		{
+			if (e.getAction () != android.view.MotionEvent.ACTION_UP)
+				return e.getAction () == android.view.MotionEvent.ACTION_DOWN;
+			setSelection (getOffsetForPosition (e.getX (), e.getY ()));
+			return true;
+		}
 
 		/// <summary>Enter replaces the selection with a line break; Delete removes the selection, else the character before the cursor.</summary>
 		public override bool onKeyDown (int keyCode, android.view.KeyEvent e)

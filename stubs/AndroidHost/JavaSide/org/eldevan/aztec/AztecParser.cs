@@ -139,9 +139,13 @@ namespace org.eldevan.aztec
 				AddChildren (builder, node, level + 1);
 				text.setSpan (span, start, text.length (), Spanned.SPAN_PARAGRAPH);
 				builder.PendingBreak = true;
-			} else if (ObjectTags.TryGetValue (name, out var make))
-				AddObject (builder, make (builder.Editor, Attributes (node)));
-			else
+			} else if (ObjectTags.TryGetValue (name, out var make)) {
+				var span = make (builder.Editor, Attributes (node));
+				AddObject (builder, span);
+				// The editor asks the app for the information of each video it loads.
+				if (span is AztecVideoSpan video)
+					builder.Editor?.getOnVideoInfoRequestedListener ()?.onVideoInfoRequested (video.getAttributes ());
+			} else
 				AddObject (builder, new UnknownHtmlSpan (level, new java.lang.StringBuilder (node.OuterHtml), builder.Context!, 0, builder.Editor));
 		}
 

@@ -267,8 +267,10 @@ namespace org.eldevan.aztec
 		{
 			base.onSelectionChanged (selStart, selEnd);
 			// The base view's constructor sets the first selection before the formatters are made.
-			if (inlineFormatter != null)
+			if (inlineFormatter != null) {
 				selectedStyles = getAppliedStyles (selStart, selEnd);
+				ToolbarSelectionChanged (selStart, selEnd);
+			}
 		}
 
 		// ---- text changes ----
