@@ -1,8 +1,13 @@
 // The Aztec part of the example: the host makes the editor from its Activity, loads the given HTML, prints it back,
-// makes the first word bold and prints the HTML again.
+// makes the first word bold and prints the HTML again; then joins the editor with a source editor and a toolbar, taps
+// the first link of the text and prints the URL that the link-tapped handler got.
 using System;
 using Android.App;
+using Android.Text.Style;
+using Android.Views;
 using Org.Eldevan.Aztec;
+using Org.Eldevan.Aztec.Source;
+using Org.Eldevan.Aztec.Toolbar;
 
 static class AztecExample
 {
@@ -13,7 +18,8 @@ static class AztecExample
 			Console.Error.WriteLine ("usage: example aztec HTML");
 			return 2;
 		}
-		var editor = new AztecText (new Activity ());
+		var activity = new Activity ();
+		var editor = new AztecText (activity);
 		editor.FromHtml (args [0], true);
 		if (editor.IsEmpty) {
 			Console.WriteLine ("the editor is empty");
@@ -28,6 +34,31 @@ static class AztecExample
 		editor.SetSelection (0, end);
 		editor.ToggleFormatting (AztecTextFormat.FormatBold);
 		Console.WriteLine (editor.ToHtml (false));
+
+		var aztec = Aztec.With (editor, new SourceViewEditText (activity), new AztecToolbar (activity), null).SetLinkTapEnabled (true);
+		string? tappedUrl = null;
+		aztec.VisualEditor!.LinkTapped += (sender, e) => tappedUrl = e.Url;
+		var content = editor.EditableText!;
+		var links = content.GetSpans (0, content.Length (), Java.Lang.Class.FromType (typeof (URLSpan)))!;
+		if (links.Length == 0) {
+			Console.WriteLine ("no link to tap");
+			return 0;
+		}
+		int first = content.Length ();
+		foreach (var link in links)
+			first = Math.Min (first, content.GetSpanStart (link));
+		Tap (editor, first);
+		Console.WriteLine ("tapped link: " + tappedUrl);
 		return 0;
+	}
+
+	/// <summary>The user's tap on the character at the offset, as the device delivers it: a touch down and up over it.</summary>
+	static void Tap (AztecText editor, int offset)
+	{
+		var layout = editor.Layout!;
+		float x = layout.GetPrimaryHorizontal (offset) + 1;
+		float y = layout.GetLineTop (layout.GetLineForOffset (offset)) + 1;
+		editor.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, x, y, MetaKeyStates.None));
+		editor.DispatchTouchEvent (MotionEvent.Obtain (0, 1, MotionEventActions.Up, x, y, MetaKeyStates.None));
 	}
 }

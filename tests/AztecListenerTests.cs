@@ -244,10 +244,12 @@ public class AztecListenerTests
 		Tap (editor, 0);
 		Assert.Same (span, tapped);
 
+		// Without an app's listener the tap reaches the editor, whose block editor dialog is confirmed unchanged.
 		var other = Editor ("<span>?</span>x");
 		var unknown = (UnknownHtmlSpan) other.EditableText!.GetSpans (0, 1, Java.Lang.Class.FromType (typeof (UnknownHtmlSpan)))! [0];
-		other.ShowBlockEditorDialog (unknown, "<b>y</b>");
-		Assert.Equal ("<b>y</b>x", other.ToHtml (false));
+		Tap (other, 0);
+		Assert.Equal ("<span>?</span>x", other.ToHtml (false));
+		Assert.NotSame (unknown, other.EditableText!.GetSpans (0, 1, Java.Lang.Class.FromType (typeof (UnknownHtmlSpan)))! [0]);
 	}
 
 	// ---- A14 the builder ----
@@ -419,7 +421,7 @@ public class AztecListenerTests
 	[Fact]
 	public void A17_PluginButtonIsInflatedToggledAskedAndTold ()
 	{
-		var editor = Editor ("x");
+		var editor = Editor ("<code>x</code>y");
 		var toolbar = new AztecToolbar (new Activity ());
 		var button = new Button ();
 		var media = new MediaButton ();
@@ -428,6 +430,8 @@ public class AztecListenerTests
 		Assert.Equal (Ids.MediaToolbar, media.Parent!.Id);
 		Assert.Equal (new IAztecPlugin [] { button, media }, editor.Plugins);
 
+		editor.SetSelection (0, 1);
+		Assert.True (toolbar.FindViewById (StyleAction.Id)!.Selected);
 		toolbar.FindViewById (StyleAction.Id)!.PerformClick ();
 		Press (editor, Keycode.K, MetaKeyStates.CtrlOn);
 		toolbar.EnableFormatButtons (false);

@@ -14,8 +14,6 @@ namespace android.text
 			this.text = text;
 		}
 
-		public java.lang.CharSequence getText () => text;
-
 		public int getLineCount ()
 		{
 			int lines = 1;

@@ -21,7 +21,6 @@ namespace org.eldevan.aztec
 
 		public OnAztecKeyListener? getAztecKeyListener () => aztecKeyListener;
 		public void setAztecKeyListener (OnAztecKeyListener? listener) => aztecKeyListener = listener;
-		public OnImeBackListener? getOnImeBackListener () => onImeBackListener;
 		public void setOnImeBackListener (OnImeBackListener? listener) => onImeBackListener = listener;
 		public AztecLog.ExternalLogger? getExternalLogger () => externalLogger;
 		public void setExternalLogger (AztecLog.ExternalLogger? logger) => externalLogger = logger;

@@ -8,8 +8,6 @@ namespace org.eldevan.aztec.source
 
 		public SourceViewEditText (android.content.Context context) : base (context) { }
 
-		public SourceViewEditText (android.content.Context context, android.util.AttributeSet? attrs) : base (context, attrs) { }
-
 		public History? getHistory () => history;
 
 		public void setHistory (History? history) => this.history = history;
