@@ -1,5 +1,5 @@
-// Stand-in for the binding runtime's Android.Views.View ids, visibility, focus and input (View.IOnTouchListener with its invoker),
-// and the ViewGroup children calls.
+// Stand-in for the binding runtime's Android.Views.View ids, visibility, focus, state and input (View.IOnTouchListener
+// with its invoker, clicks, keys before the input method), and the ViewGroup children calls.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -35,6 +35,19 @@ namespace Android.Views
 		public virtual unsafe bool IsFocused => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isFocused.()Z", this, null);
 
 		public unsafe bool RequestFocus () => _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("requestFocus.()Z", this, null);
+
+		public virtual unsafe bool Selected => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSelected.()Z", this, null);
+
+		public virtual unsafe bool Enabled => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isEnabled.()Z", this, null);
+
+		public virtual unsafe bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
+
+		public virtual unsafe bool DispatchKeyEventPreIme (KeyEvent? e)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("dispatchKeyEventPreIme.(Landroid/view/KeyEvent;)Z", this, __args);
+		}
 
 		public unsafe View? FindViewById (int id)
 		{

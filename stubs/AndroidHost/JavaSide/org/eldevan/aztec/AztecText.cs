@@ -271,8 +271,10 @@ namespace org.eldevan.aztec
 			base.onSelectionChanged (selStart, selEnd);
 			// The base view's constructor sets the first selection before the formatters are made; a cursor that an
 			// edit moves keeps the styles selected for that edit.
-			if (inlineFormatter != null && !textChanging && !onSelectionListenerDisabled)
+			if (inlineFormatter != null && !textChanging && !onSelectionListenerDisabled) {
 				selectedStyles = getAppliedStyles (selStart, selEnd);
+				ToolbarSelectionChanged (selStart, selEnd);
+			}
 		}
 
 		// ---- text changes ----
