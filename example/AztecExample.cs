@@ -1,5 +1,5 @@
 // The Aztec part of the example: the host makes the editor from its Activity, loads the given HTML, prints it back,
-// makes the first word bold and prints the HTML again.
+// makes the first word bold, the first line a heading 2 and the first word a link, printing the HTML after each step.
 using System;
 using Android.App;
 using Org.Eldevan.Aztec;
@@ -27,6 +27,13 @@ static class AztecExample
 			end++;
 		editor.SetSelection (0, end);
 		editor.ToggleFormatting (AztecTextFormat.FormatBold);
+		Console.WriteLine (editor.ToHtml (false));
+
+		// The selection is on the first line, which becomes the heading.
+		editor.ToggleFormatting (AztecTextFormat.FormatHeading2);
+		Console.WriteLine (editor.ToHtml (false));
+
+		editor.Link ("https://example.org", text.Substring (0, end), false);
 		Console.WriteLine (editor.ToHtml (false));
 		return 0;
 	}

@@ -27,11 +27,21 @@ namespace org.eldevan.aztec
 			{ "del", a => new StrikethroughSpan (a) }, { "code", a => new CodeSpan (a) }, { "tt", a => new MonospaceSpan (a) },
 			{ "big", a => new BigSpan (a) }, { "small", a => new SmallSpan (a) }, { "sub", a => new SubscriptSpan (a) },
 			{ "sup", a => new SuperscriptSpan (a) }, { "font", a => new FontSpan (a) },
+			{ "a", a => new AztecURLSpan (a.getValue ("href") ?? "", a) },
 		};
 
 		/// <summary>Block elements: the nesting level they are at and their attributes give their span.</summary>
 		public static readonly Dictionary<string, Func<int, AztecAttributes, IAztecBlockSpan>> BlockTags = new () {
 			{ "p", (level, a) => new ParagraphSpan (level, a) },
+			{ "h1", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_1, a) },
+			{ "h2", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_2, a) },
+			{ "h3", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_3, a) },
+			{ "h4", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_4, a) },
+			{ "h5", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_5, a) },
+			{ "h6", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_6, a) },
+			{ "ul", (level, a) => new AztecUnorderedListSpan (level, a) }, { "ol", (level, a) => new AztecOrderedListSpan (level, a) },
+			{ "li", (level, a) => new AztecListItemSpan (level, a) }, { "blockquote", (level, a) => new AztecQuoteSpan (level, a) },
+			{ "pre", (level, a) => new AztecPreformatSpan (level, a) },
 		};
 
 		/// <summary>Elements with no text of their own, standing on one placeholder character.</summary>
@@ -39,6 +49,7 @@ namespace org.eldevan.aztec
 			{ "img", (e, a) => new AztecImageSpan (null, a, e?.getOnImageTappedListener (), e?.getOnMediaDeletedListener ()) },
 			{ "video", (e, a) => new AztecVideoSpan (null, a, e?.getOnVideoTappedListener (), e?.getOnMediaDeletedListener ()) },
 			{ "audio", (e, a) => new AztecAudioSpan (null, a, e?.getOnAudioTappedListener (), e?.getOnMediaDeletedListener ()) },
+			{ "hr", (e, a) => new AztecHorizontalRuleSpan (a) },
 		};
 
 		static readonly HashSet<string> voidTags = new () { "br", "hr", "img", "input", "meta", "link", "source", "wbr" };
@@ -205,7 +216,7 @@ namespace org.eldevan.aztec
 				if (i == content.Length)
 					break;
 				var starting = spans.Where (s => text.getSpanStart (s) == i && !(s is UnknownHtmlSpan || s is WritesHtml))
-					.OrderByDescending (s => text.getSpanEnd (s)).ThenBy (s => s is IAztecInlineSpan ? 1 : 0)
+					.OrderByDescending (s => text.getSpanEnd (s)).ThenBy (s => s is AztecURLSpan ? 1 : s is IAztecInlineSpan ? 2 : 0)
 					.ThenBy (s => s is IAztecNestable n ? n.getNestingLevel () : 0).ToList ();
 				foreach (var span in starting)
 					Open (html, span, open, formatted);

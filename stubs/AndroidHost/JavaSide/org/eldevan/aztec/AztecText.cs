@@ -96,6 +96,7 @@ namespace org.eldevan.aztec
 		{
 			this.alignmentRendering = alignmentRendering;
 			inlineFormatter = new InlineFormatter (this, new InlineFormatter.CodeStyle (0, 0.25f, 0));
+			MakeBlockFormatters ();
 			observationQueue = new ObservationQueue (this);
 			addTextChangedListener (this);
 		}
@@ -214,12 +215,24 @@ namespace org.eldevan.aztec
 		{
 			if (InlineFormatter.IsInline (textFormat))
 				inlineFormatter.toggle (textFormat);
+			else if (BlockFormatter.IsBlock (textFormat))
+				blockFormatter.Toggle (textFormat);
+			else if (textFormat == AztecTextFormat.FORMAT_LINK)
+				ToggleLink ();
+			else if (textFormat == AztecTextFormat.FORMAT_HORIZONTAL_RULE)
+				lineBlockFormatter.applyHorizontalRule ();
 		}
 
 		public bool contains (ITextFormat format, int selStart, int selEnd)
 		{
 			if (InlineFormatter.IsInline (format))
 				return inlineFormatter.containsInlineStyle (format, selStart, selEnd);
+			if (BlockFormatter.IsBlock (format))
+				return blockFormatter.Contains (format, selStart, selEnd);
+			if (format == AztecTextFormat.FORMAT_LINK)
+				return linkFormatter.containLink (selStart, selEnd);
+			if (format == AztecTextFormat.FORMAT_HORIZONTAL_RULE)
+				return lineBlockFormatter.ContainsRule (selStart, selEnd);
 			return false;
 		}
 

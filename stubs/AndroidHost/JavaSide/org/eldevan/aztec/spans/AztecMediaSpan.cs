@@ -1,5 +1,5 @@
 // Stand-in for the editor library's media spans (Java side): an image, video or audio element over one placeholder
-// character, keeping its attributes and drawable; a tap on it reaches the listener it was given.
+// character, keeping its attributes, drawable and the overlays drawn on it; a tap on it reaches the listener it was given.
 namespace org.eldevan.aztec.spans
 {
 	public abstract class AztecMediaSpan : IAztecAttributedSpan, AztecParser.WritesHtml
@@ -31,6 +31,16 @@ namespace org.eldevan.aztec.spans
 		public void setDrawable (android.graphics.drawable.Drawable? drawable) => this.drawable = drawable;
 
 		public AztecText.OnMediaDeletedListener? getOnMediaDeletedListener () => onMediaDeletedListener;
+
+		/// <summary>A drawable drawn over the media (e.g. upload progress) at a gravity, with its level.</summary>
+		internal sealed class Overlay
+		{
+			public android.graphics.drawable.Drawable? Drawable;
+			public int Gravity, Level;
+		}
+
+		/// <summary>The overlays by their index.</summary>
+		internal readonly System.Collections.Generic.SortedDictionary<int, Overlay> Overlays = new ();
 
 		public virtual string toHtml () => "<" + tag + attributes + ">" + (tag == "img" ? "" : "</" + tag + ">");
 
