@@ -62,6 +62,8 @@ namespace org.eldevan.aztec
 			public readonly android.content.Context? Context;
 			public readonly AztecText? Editor;
 			public bool PendingBreak;
+			/// <summary>Where the block opened last began, while nothing has been added to it: a block first in it starts there too.</summary>
+			public int BlockOpenedAt = -1;
 
 			public Builder (android.content.Context? context, AztecText? editor)
 			{
@@ -143,13 +145,14 @@ namespace org.eldevan.aztec
 				if (text.length () > start)
 					text.setSpan (inline (Attributes (node)), start, text.length (), Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
 			} else if (BlockTags.TryGetValue (name, out var block)) {
-				builder.PendingBreak = true;
+				builder.PendingBreak = builder.BlockOpenedAt != text.length ();
 				builder.BreakIfPending ();
-				int start = text.length ();
+				int start = builder.BlockOpenedAt = text.length ();
 				var span = block (level + 1, Attributes (node));
 				AddChildren (builder, node, level + 1);
 				text.setSpan (span, start, text.length (), Spanned.SPAN_PARAGRAPH);
 				builder.PendingBreak = true;
+				builder.BlockOpenedAt = -1;
 			} else if (ObjectTags.TryGetValue (name, out var make))
 				AddObject (builder, make (builder.Editor, Attributes (node)));
 			else

@@ -506,7 +506,10 @@ namespace org.eldevan.aztec.formatting
 
 		public void toggleOrderedList () => ToggleList ("ol");
 
-		/// <summary>Lines all in a list of that type leave it; lines all in lists of the other type switch; else they become one list.</summary>
+		/// <summary>
+		/// Lines all in a list of that type leave it; lines all in lists of the other type switch; else they leave the lists
+		/// they are in and become one list.
+		/// </summary>
 		void ToggleList (string tag)
 		{
 			var lines = SelectedLines ();
@@ -514,8 +517,11 @@ namespace org.eldevan.aztec.formatting
 				RemoveWrapper (tag, lines, false);
 			else if (lines.All (l => InnermostList (l) != null))
 				SwitchLists (tag, lines);
-			else
+			else {
+				RemoveWrapper ("ul", lines, false);
+				RemoveWrapper ("ol", lines, false);
 				ApplyWrapper (tag, lines);
+			}
 			getEditor ().ContentChanged ();
 		}
 

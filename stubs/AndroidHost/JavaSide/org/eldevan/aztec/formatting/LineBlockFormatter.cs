@@ -35,7 +35,10 @@ namespace org.eldevan.aztec.formatting
 
 		static AztecAttributes Copy (org.xml.sax.Attributes? attributes) => attributes == null ? new AztecAttributes () : new AztecAttributes (attributes);
 
-		/// <summary>Replaces the selection with a placeholder character holding the span; the cursor goes after it. Answers where it is.</summary>
+		/// <summary>
+		/// Replaces the selection with a placeholder character holding the span (at the end of a line it joins the blocks that
+		/// end there); the cursor goes after it. Answers where it is.
+		/// </summary>
 		int Insert (object span, bool ownLine)
 		{
 			var text = getEditableText ();
@@ -50,6 +53,10 @@ namespace org.eldevan.aztec.formatting
 				inserted += "\n";
 			text.replace (start, end, new java.lang.String (inserted));
 			text.setSpan (span, at, at + 1, Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
+			if (!ownLine)
+				foreach (var block in text.getSpans (at, at, typeof (IAztecBlockSpan)))
+					if (text.getSpanEnd (block) == at && text.getSpanStart (block) < at)
+						text.setSpan (block, text.getSpanStart (block), at + 1, text.getSpanFlags (block));
 			getEditor ().setSelection (at + 1);
 			return at;
 		}

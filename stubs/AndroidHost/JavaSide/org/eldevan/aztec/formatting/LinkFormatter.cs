@@ -67,6 +67,7 @@ namespace org.eldevan.aztec.formatting
 		public void addLink (string link, string? anchor, bool openInNewWindow, int start, int end)
 		{
 			var attrs = new AztecAttributes ();
+			attrs.setValue ("href", link.Trim ());
 			if (openInNewWindow)
 				attrs.setValue ("target", "_blank");
 			AddLink (link, anchor, attrs, start, end);
