@@ -1,10 +1,10 @@
 // The Aztec part of the example: the host makes the editor from its Activity, loads the given HTML, prints it back,
-// makes the first word bold and prints the HTML again; then it undoes the last step, prints the HTML and says
-// whether the editor has changes since the HTML was loaded; last it joins the editor with a source editor and a
-// toolbar, taps the first link of the text and prints the URL that the link-tapped handler got.
+// makes the first word bold, the first line a heading 2 and the first word a link, printing the HTML after each
+// step; then it joins the editor with a source editor and a toolbar, taps the link and prints the URL that the
+// link-tapped handler got; last it undoes the link step, prints the HTML and says whether the editor has changes
+// since the HTML was loaded.
 using System;
 using Android.App;
-using Android.Text.Style;
 using Android.Views;
 using Org.Eldevan.Aztec;
 using Org.Eldevan.Aztec.Source;
@@ -36,24 +36,23 @@ static class AztecExample
 		editor.ToggleFormatting (AztecTextFormat.FormatBold);
 		Console.WriteLine (editor.ToHtml (false));
 
-		editor.Undo ();
+		// The selection is on the first line, which becomes the heading.
+		editor.ToggleFormatting (AztecTextFormat.FormatHeading2);
 		Console.WriteLine (editor.ToHtml (false));
-		Console.WriteLine ("changes: " + editor.HasChanges ());
 
+		editor.Link ("https://example.org", text.Substring (0, end), false);
+		Console.WriteLine (editor.ToHtml (false));
+
+		// The host joins the editor with a source editor and a toolbar; the user taps the link.
 		var aztec = Aztec.With (editor, new SourceViewEditText (activity), new AztecToolbar (activity), null).SetLinkTapEnabled (true);
 		string? tappedUrl = null;
 		aztec.VisualEditor!.LinkTapped += (sender, e) => tappedUrl = e.Url;
-		var content = editor.EditableText!;
-		var links = content.GetSpans (0, content.Length (), Java.Lang.Class.FromType (typeof (URLSpan)))!;
-		if (links.Length == 0) {
-			Console.WriteLine ("no link to tap");
-			return 0;
-		}
-		int first = content.Length ();
-		foreach (var link in links)
-			first = Math.Min (first, content.GetSpanStart (link));
-		Tap (editor, first);
+		Tap (editor, 0);
 		Console.WriteLine ("tapped link: " + tappedUrl);
+
+		editor.Undo ();
+		Console.WriteLine (editor.ToHtml (false));
+		Console.WriteLine ("changes: " + editor.HasChanges ());
 		return 0;
 	}
 

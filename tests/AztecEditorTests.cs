@@ -92,7 +92,7 @@ public class AztecEditorTests
 		Assert.Equal ("<p><b>Hello</b> big world</p>", editor.ToHtml (false));
 		Assert.True (editor.Contains (AztecTextFormat.FormatBold, 0, 5));
 		Assert.False (editor.Contains (AztecTextFormat.FormatBold, 0, 6));
-		Assert.Equal (new [] { AztecTextFormat.FormatBold }, editor.GetAppliedStyles (0, 5));
+		Assert.Equal (new [] { AztecTextFormat.FormatParagraph, AztecTextFormat.FormatBold }, editor.GetAppliedStyles (0, 5));
 		Assert.True (editor.FormattingHasChanged () && !editor.FormattingIsApplied ());
 		editor.SetFormattingChangesApplied ();
 		Assert.True (editor.FormattingIsApplied ());
@@ -100,7 +100,7 @@ public class AztecEditorTests
 		// At the cursor a toggle selects the style for what is typed there.
 		editor.SetSelection (9);
 		editor.ToggleFormatting (AztecTextFormat.FormatItalic);
-		Assert.Equal (new [] { AztecTextFormat.FormatItalic }, editor.SelectedStyles);
+		Assert.Equal (new [] { AztecTextFormat.FormatParagraph, AztecTextFormat.FormatItalic }, editor.SelectedStyles);
 		editor.EditableText!.Insert (9, new Java.Lang.String ("!!"));
 		Assert.Equal ("<p><b>Hello</b> big<i>!!</i> world</p>", editor.ToHtml (false));
 
