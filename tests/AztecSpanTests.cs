@@ -46,4 +46,35 @@ public class AztecSpanTests
 		Assert.Equal (2, Spans<IAztecSpan> (editor).Length);
 		Assert.Equal (2, Spans<IAztecAttributedSpan> (editor).Length);
 	}
+
+	/// <summary>A block span written in C#: an aside around the lines it is set on.</summary>
+	class Aside : Object, IAztecBlockSpan
+	{
+		public int NestingLevel { get; set; }
+		public string TAG => "aside";
+		public string StartTag => TAG + Attributes;
+		public string EndTag => TAG;
+		public AztecAttributes Attributes { get; set; } = new AztecAttributes ();
+		public void ApplyInlineStyleAttributes (Android.Text.IEditable? output, int start, int end) { }
+		public int EndBeforeBleed { get; set; } = -1;
+		public int StartBeforeCollapse { get; set; } = -1;
+		public bool HasBled => EndBeforeBleed != -1;
+		public bool HasCollapsed => StartBeforeCollapse != -1;
+		public void ClearEndBeforeBleed () => EndBeforeBleed = -1;
+		public void ClearStartBeforeCollapse () => StartBeforeCollapse = -1;
+	}
+
+	[Fact]
+	public void A19_CSharpBlockSpan_IsReadByTheJavaSide ()
+	{
+		var editor = new AztecText (activity);
+		editor.FromHtml ("one<br>two", true);
+		editor.SetSelection (5);
+		var aside = new Aside ();
+		aside.Attributes.SetValue ("class", "note");
+		editor.BlockFormatter.SetBlockStyle (aside);
+		Assert.Equal ("one<aside class=\"note\">two</aside>", editor.ToHtml (false));
+		Assert.Equal (1, aside.NestingLevel);
+		Assert.Same (aside, Assert.Single (Spans<IAztecBlockSpan> (editor)));
+	}
 }
