@@ -35,15 +35,11 @@ public class AztecHistoryTests
 		public void OnRedoEnabled () => Heard.Add ("redo enabled");
 	}
 
-	/// <summary>Sets the listener on the editor's history through JNI, as the Aztec builder does.</summary>
-	static unsafe HistoryListener Listen (AztecText editor)
+	/// <summary>Sets the listener on the editor's history through the Aztec builder.</summary>
+	static HistoryListener Listen (AztecText editor)
 	{
 		var listener = new HistoryListener ();
-		var history = editor.History;
-		IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (history.Handle), "setHistoryListener", "(Lorg/eldevan/aztec/IHistoryListener;)V");
-		JValue* args = stackalloc JValue [1];
-		args [0] = new JValue (listener.Handle);
-		JNIEnv.CallVoidMethod (history.Handle, id, args);
+		Aztec.With (editor, new Org.Eldevan.Aztec.Toolbar.AztecToolbar (new Activity ()), null).SetHistoryListener (listener);
 		return listener;
 	}
 
