@@ -64,14 +64,13 @@ public class AztecListenerTests
 	class Clicks : Java.Lang.Object, IAztecToolbarClickListener
 	{
 		public readonly List<string> Heard = new ();
-		public bool MediaHandled;
 		public void OnToolbarCollapseButtonClicked () => Heard.Add ("collapse");
 		public void OnToolbarExpandButtonClicked () => Heard.Add ("expand");
 		public void OnToolbarFormatButtonClicked (ITextFormat format, bool isKeyboardShortcut) => Heard.Add (format + (isKeyboardShortcut ? " key" : ""));
 		public void OnToolbarHeadingButtonClicked () => Heard.Add ("heading");
 		public void OnToolbarHtmlButtonClicked () => Heard.Add ("html");
 		public void OnToolbarListButtonClicked () => Heard.Add ("list");
-		public bool OnToolbarMediaButtonClicked () { Heard.Add ("media"); return MediaHandled; }
+		public bool OnToolbarMediaButtonClicked () { Heard.Add ("media"); return false; }
 	}
 
 	class Touches : Java.Lang.Object, View.IOnTouchListener

@@ -611,7 +611,7 @@ namespace org.eldevan.aztec.formatting
 				foreach (var line in lines)
 					if (Leaf (line) is { } leaf && AlignmentValue (leaf.getAttributes ()) == value)
 						SetAlignment (leaf.getAttributes (), null);
-			foreach (Type type in spanTypes.toArray ())
+			foreach (Type type in spanTypes.toArray ().OfType<Type> ())
 				foreach (var line in lines)
 					foreach (var span in Blocks (line.Start, line.End).Where (s => IsInstance (s, type)))
 						Cut (span, line.Start, line.End, ignoreLineBounds);
