@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using android.text;
 using HtmlAgilityPack;
 using org.eldevan.aztec.spans;
@@ -119,9 +120,15 @@ namespace org.eldevan.aztec
 			switch (node.NodeType) {
 			case HtmlNodeType.Text:
 				string value = ((HtmlTextNode) node).Text;
-				// Whitespace that only lays out the HTML (a line break between tags, blanks beside a block) is not text.
-				if (value.Trim ().Length == 0 && (value.Contains ('\n') || IsBlock (node.PreviousSibling) || IsBlock (node.NextSibling)))
-					return;
+				if (!node.Ancestors ("pre").Any ()) {
+					// Whitespace that only lays out the HTML (a line break between tags, blanks beside a block) is not text.
+					if (value.Trim ().Length == 0 && (value.Contains ('\n') || IsBlock (node.PreviousSibling) || IsBlock (node.NextSibling)))
+						return;
+					if (IsBlock (node.PreviousSibling))
+						value = Regex.Replace (value, @"^\s*\n\s*", "");
+					if (IsBlock (node.NextSibling))
+						value = Regex.Replace (value, @"\s*\n\s*$", "");
+				}
 				builder.Append (HtmlEntity.DeEntitize (value));
 				return;
 			case HtmlNodeType.Comment:
@@ -234,10 +241,10 @@ namespace org.eldevan.aztec
 					foreach (var span in spans.Where (s => text.getSpanStart (s) == i && (s is UnknownHtmlSpan || s is WritesHtml)))
 						html.Append (span is UnknownHtmlSpan unknown ? unknown.getRawHtml ().ToString () : ((WritesHtml) span).toHtml ());
 				} else if (c == '\n') {
-					// A line break between two blocks is the blocks' own; any other is a <br>.
+					// A line break between two blocks is the blocks' own; one in preformatted text is itself; any other is a <br>.
 					bool between = spans.Any (s => s is IAztecBlockSpan && (text.getSpanEnd (s) == i || text.getSpanStart (s) == i + 1));
 					if (!between)
-						html.Append ("<br>");
+						html.Append (open.Any (s => ((IAztecSpan) s).getTAG () == "pre") ? "\n" : "<br>");
 				} else
 					html.Append (Escape (c.ToString (), false));
 			}
