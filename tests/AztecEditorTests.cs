@@ -76,11 +76,15 @@ public class AztecEditorTests
 	}
 
 	[Fact]
-	public void A2_Html_CrossingSpansNestAndUnknownElementsStayWhole ()
+	public void A2_Html_CrossingSpansNest_UnknownElementsStayWhole_FormattedHtmlReadsBack ()
 	{
 		var editor = Editor ("<p>one <b>two <i>three</i></b><i> four</i> <span data-x=\"1\"><u>five</u></span></p>");
 		Assert.Equal ("<p>one <b>two <i>three</i></b><i> four</i> <span data-x=\"1\"><u>five</u></span></p>", editor.ToHtml (false));
 		Assert.Equal ("one two three four \uFFFC", editor.Text);
+
+		const string blocks = "<ul><li>outer<ul><li>inner</li></ul></li></ul><pre>a\nb</pre>";
+		Assert.Equal ("<ul>\n<li>outer\n<ul>\n<li>inner</li>\n</ul>\n</li>\n</ul>\n<pre>a\nb</pre>", Editor (blocks).ToFormattedHtml ());
+		Assert.Equal (blocks, Editor (Editor (blocks).ToFormattedHtml ()).ToHtml (false));
 	}
 
 	[Fact]
