@@ -71,8 +71,7 @@ namespace Android.Runtime
 		{
 			if (value == null)
 				return IntPtr.Zero;
-			if (value is JavaProxy proxy)
-				value = proxy.Wrapper;
+			value = Unwrapped (value);
 			if (value is java.lang.String text)
 				value = text.value;
 			lock (gate) {
@@ -201,9 +200,16 @@ namespace Android.Runtime
 			return builder.ToString ();
 		}
 
+		/// <summary>
+		/// The Java-side object itself: a managed object seen through one of its Java interfaces is its wrapper, one
+		/// object whichever interface it is seen through.
+		/// </summary>
+		public static object Unwrapped (object value) => value is JavaProxy proxy ? proxy.Wrapper : value;
+
 		/// <summary>The Java class of a Java-side object.</summary>
 		public static Type ClassOf (object value)
 		{
+			value = Unwrapped (value);
 			if (value is CallableWrapper wrapper)
 				return wrapper.ManagedType;
 			if (value is Type)
@@ -213,8 +219,7 @@ namespace Android.Runtime
 
 		public static bool IsInstanceOf (object value, Type javaClass)
 		{
-			if (value is JavaProxy proxy)
-				value = proxy.Wrapper;
+			value = Unwrapped (value);
 			if (javaClass.IsInstanceOfType (value))
 				return true;
 			if (value is string)
@@ -470,8 +475,7 @@ namespace Android.Runtime
 
 		public static IJavaPeerable? PeerOf (object target, Type type)
 		{
-			if (target is JavaProxy proxy)
-				target = proxy.Wrapper;
+			target = Unwrapped (target);
 			lock (gate) {
 				if (peers.TryGetValue (target, out var list))
 					return list.FirstOrDefault (type.IsInstanceOfType);

@@ -153,7 +153,7 @@ namespace android.text
 				throw new IndexOutOfBoundsException ("setSpan (" + start + " ... " + end + ") has end before start");
 			if (start < 0 || end > text.Length)
 				throw new IndexOutOfBoundsException ("setSpan (" + start + " ... " + end + ") ends beyond length " + text.Length);
-			what = Unwrapped (what);
+			what = Android.Runtime.JavaVM.Unwrapped (what);
 			var span = Find (what);
 			if (span == null) {
 				spans.Add (new Span { What = what, Start = start, End = end, Flags = flags });
@@ -180,12 +180,9 @@ namespace android.text
 				watcher.onSpanRemoved (this, what, span.Start, span.End);
 		}
 
-		/// <summary>A managed object seen through one of its interfaces is one span, whichever interface it is seen as.</summary>
-		static object Unwrapped (object what) => what is Android.Runtime.JavaProxy proxy ? proxy.Wrapper : what;
-
 		Span? Find (object what)
 		{
-			what = Unwrapped (what);
+			what = Android.Runtime.JavaVM.Unwrapped (what);
 			foreach (var span in spans)
 				if (ReferenceEquals (span.What, what))
 					return span;

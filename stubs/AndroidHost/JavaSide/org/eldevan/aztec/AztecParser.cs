@@ -190,7 +190,7 @@ namespace org.eldevan.aztec
 			var seen = new HashSet<object> (ReferenceEqualityComparer.Instance);
 			foreach (var type in writtenTypes)
 				foreach (var span in text.getSpans (0, text.length (), type))
-					if (seen.Add (span is Android.Runtime.JavaProxy proxy ? proxy.Wrapper : span) && text.getSpanStart (span) < text.getSpanEnd (span))
+					if (seen.Add (Android.Runtime.JavaVM.Unwrapped (span)) && text.getSpanStart (span) < text.getSpanEnd (span))
 						spans.Add (span);
 			return spans;
 		}

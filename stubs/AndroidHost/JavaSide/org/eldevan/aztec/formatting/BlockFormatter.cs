@@ -221,8 +221,6 @@ namespace org.eldevan.aztec.formatting
 		int Depth (int start, int end)
 			=> Covering (getEditableText (), start, end).Where (s => !IsLeaf (s.getTAG ())).Select (s => s.getNestingLevel ()).DefaultIfEmpty (0).Max ();
 
-		static bool IsInstance (object span, Type type) => Android.Runtime.JavaVM.IsInstanceOf (span is Android.Runtime.JavaProxy proxy ? proxy.Wrapper : span, type);
-
 		/// <summary>Every non-empty line of the range passes the test (and there is one).</summary>
 		bool AllLines (int start, int end, Func<(int Start, int End), bool> test)
 		{
@@ -613,7 +611,7 @@ namespace org.eldevan.aztec.formatting
 						SetAlignment (leaf.getAttributes (), null);
 			foreach (Type type in spanTypes.toArray ().OfType<Type> ())
 				foreach (var line in lines)
-					foreach (var span in Blocks (line.Start, line.End).Where (s => IsInstance (s, type)))
+					foreach (var span in Blocks (line.Start, line.End).Where (s => Android.Runtime.JavaVM.IsInstanceOf (s, type)))
 						Cut (span, line.Start, line.End, ignoreLineBounds);
 			Renest ();
 			getEditor ().ContentChanged ();
@@ -634,7 +632,7 @@ namespace org.eldevan.aztec.formatting
 		{
 			var text = getEditableText ();
 			int start = Math.Min (getSelectionStart (), getSelectionEnd ()), end = Math.Max (getSelectionStart (), getSelectionEnd ());
-			foreach (var span in Blocks (start, end).Where (s => IsInstance (s, type))) {
+			foreach (var span in Blocks (start, end).Where (s => Android.Runtime.JavaVM.IsInstanceOf (s, type))) {
 				int spanStart = text.getSpanStart (span), spanEnd = text.getSpanEnd (span);
 				if (spanStart < 0)
 					continue;

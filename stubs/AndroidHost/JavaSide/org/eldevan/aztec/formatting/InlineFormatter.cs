@@ -60,9 +60,6 @@ namespace org.eldevan.aztec.formatting
 
 		public static bool IsInline (ITextFormat? format) => kinds.Any (k => k.Format == format);
 
-		/// <summary>The class of a Java-side span, or of the managed object a span written in C# is.</summary>
-		static Type ClassOf (object span) => Android.Runtime.JavaVM.ClassOf (span is Android.Runtime.JavaProxy proxy ? proxy.Wrapper : span);
-
 		/// <summary>The inline spans of the text over [start, end] of that format (all inline spans for a null one).</summary>
 		List<IAztecInlineSpan> Spans (ITextFormat? format, int start, int end)
 		{
@@ -152,8 +149,8 @@ namespace org.eldevan.aztec.formatting
 
 		IAztecInlineSpan Copy (IAztecInlineSpan span)
 		{
-			var copy = makeInlineSpan (ClassOf (span), new AztecAttributes (span.getAttributes ()));
-			return copy ?? throw new java.lang.IllegalArgumentException ("no inline span of class " + ClassOf (span).FullName);
+			var copy = makeInlineSpan (Android.Runtime.JavaVM.ClassOf (span), new AztecAttributes (span.getAttributes ()));
+			return copy ?? throw new java.lang.IllegalArgumentException ("no inline span of class " + Android.Runtime.JavaVM.ClassOf (span).FullName);
 		}
 
 		/// <summary>Removes the CSS (the style attribute) of the inline spans over the range.</summary>
@@ -202,14 +199,14 @@ namespace org.eldevan.aztec.formatting
 
 		public ITextFormat? spanToTextFormat (IAztecInlineSpan span)
 		{
-			var type = ClassOf (span);
+			var type = Android.Runtime.JavaVM.ClassOf (span);
 			foreach (var kind in kinds)
 				if (kind.Type == type)
 					return kind.Format;
 			return null;
 		}
 
-		public bool isSameInlineSpanType (IAztecInlineSpan firstSpan, IAztecInlineSpan secondSpan) => ClassOf (firstSpan) == ClassOf (secondSpan);
+		public bool isSameInlineSpanType (IAztecInlineSpan firstSpan, IAztecInlineSpan secondSpan) => Android.Runtime.JavaVM.ClassOf (firstSpan) == Android.Runtime.JavaVM.ClassOf (secondSpan);
 
 		/// <summary>Text typed at the cursor takes the inline formats selected there.</summary>
 		public void handleInlineStyling (watchers.TextChangedEvent textChangedEvent)
