@@ -75,13 +75,7 @@ namespace android.text
 
 			public static Alignment [] values () => new [] { ALIGN_NORMAL, ALIGN_OPPOSITE, ALIGN_CENTER };
 
-			public static Alignment valueOf (string name)
-			{
-				foreach (var value in values ())
-					if (value.name () == name)
-						return value;
-				throw new java.lang.IllegalArgumentException ("No enum constant android.text.Layout.Alignment." + name);
-			}
+			public static Alignment valueOf (string name) => (Alignment) valueOf (values (), name);
 		}
 	}
 

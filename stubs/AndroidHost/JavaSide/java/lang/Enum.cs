@@ -24,5 +24,14 @@ namespace java.lang
 		}
 
 		public override string ToString () => enumName;
+
+		/// <summary>The constant of that name among an enum's values (the body of each enum's valueOf).</summary>
+		protected static Enum valueOf (Enum [] values, string name)
+		{
+			foreach (var value in values)
+				if (value.name () == name)
+					return value;
+			throw new IllegalArgumentException ("No enum constant " + values.GetType ().GetElementType ()!.FullName!.Replace ('+', '.') + "." + name);
+		}
 	}
 }

@@ -23,13 +23,7 @@ namespace org.eldevan.aztec
 
 			public static EditorHasChanges [] values () => new [] { CHANGES, NO_CHANGES, UNKNOWN };
 
-			public static EditorHasChanges valueOf (string name)
-			{
-				foreach (var value in values ())
-					if (value.name () == name)
-						return value;
-				throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.AztecText.EditorHasChanges." + name);
-			}
+			public static EditorHasChanges valueOf (string name) => (EditorHasChanges) valueOf (values (), name);
 		}
 
 		public interface AttributePredicate

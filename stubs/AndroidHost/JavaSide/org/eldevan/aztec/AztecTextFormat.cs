@@ -50,13 +50,7 @@ namespace org.eldevan.aztec
 
 		public static AztecTextFormat [] values () => all.ToArray ();
 
-		public static AztecTextFormat valueOf (string name)
-		{
-			foreach (var format in all)
-				if (format.name () == name)
-					return format;
-			throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.AztecTextFormat." + name);
-		}
+		public static AztecTextFormat valueOf (string name) => (AztecTextFormat) valueOf (values (), name);
 	}
 
 	public sealed class AlignmentRendering : java.lang.Enum
@@ -68,12 +62,6 @@ namespace org.eldevan.aztec
 
 		public static AlignmentRendering [] values () => new [] { SPAN_LEVEL, VIEW_LEVEL };
 
-		public static AlignmentRendering valueOf (string name)
-		{
-			foreach (var value in values ())
-				if (value.name () == name)
-					return value;
-			throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.AlignmentRendering." + name);
-		}
+		public static AlignmentRendering valueOf (string name) => (AlignmentRendering) valueOf (values (), name);
 	}
 }

@@ -22,13 +22,7 @@ namespace org.eldevan.aztec.toolbar
 
 		public static ToolbarActionType [] values () => new [] { INLINE_STYLE, BLOCK_STYLE, LINE_BLOCK, OTHER };
 
-		public static ToolbarActionType valueOf (string name)
-		{
-			foreach (var value in values ())
-				if (value.name () == name)
-					return value;
-			throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.toolbar.ToolbarActionType." + name);
-		}
+		public static ToolbarActionType valueOf (string name) => (ToolbarActionType) valueOf (values (), name);
 	}
 
 	/// <summary>The toolbar's own buttons. The expanded ones are shown only while the toolbar is expanded.</summary>

@@ -92,13 +92,7 @@ namespace org.eldevan.aztec.watchers.@event.sequence
 
 			public static ObservedOperationResultType [] values () => new [] { SEQUENCE_FOUND, SEQUENCE_FOUND_CLEAR_QUEUE, SEQUENCE_NOT_FOUND };
 
-			public static ObservedOperationResultType valueOf (string name)
-			{
-				foreach (var value in values ())
-					if (value.name () == name)
-						return value;
-				throw new java.lang.IllegalArgumentException ("No enum constant org.eldevan.aztec.watchers.event.sequence.UserOperationEvent.ObservedOperationResultType." + name);
-			}
+			public static ObservedOperationResultType valueOf (string name) => (ObservedOperationResultType) valueOf (values (), name);
 		}
 	}
 }
