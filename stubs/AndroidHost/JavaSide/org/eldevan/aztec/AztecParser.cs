@@ -22,14 +22,11 @@ namespace org.eldevan.aztec
 		{
 		}
 
-		public static readonly Dictionary<string, Func<AztecAttributes, IAztecInlineSpan>> InlineTags = new () {
-			{ "b", a => new BoldSpan (a) }, { "strong", a => new StrongSpan (a) }, { "i", a => new ItalicSpan (a) },
-			{ "em", a => new EmphasisSpan (a) }, { "cite", a => new CiteSpan (a) }, { "u", a => new UnderlineSpan (a) },
-			{ "del", a => new StrikethroughSpan (a) }, { "code", a => new CodeSpan (a) }, { "tt", a => new MonospaceSpan (a) },
-			{ "big", a => new BigSpan (a) }, { "small", a => new SmallSpan (a) }, { "sub", a => new SubscriptSpan (a) },
-			{ "sup", a => new SuperscriptSpan (a) }, { "font", a => new FontSpan (a) },
-			{ "a", a => new AztecURLSpan (a.getValue ("href") ?? "", a) },
-		};
+		/// <summary>Inline elements: the formats' spans by their tag, and the link.</summary>
+		public static readonly Dictionary<string, Func<AztecAttributes?, IAztecInlineSpan>> InlineTags = formatting.InlineFormatter.kinds
+			.Select (kind => (Tag: kind.Make (null).getTAG (), Make: kind.Make))
+			.Append ((Tag: "a", Make: a => new AztecURLSpan (a?.getValue ("href") ?? "", a)))
+			.ToDictionary (kind => kind.Tag, kind => kind.Make);
 
 		/// <summary>Block elements: the nesting level they are at and their attributes give their span.</summary>
 		public static readonly Dictionary<string, Func<int, AztecAttributes, IAztecBlockSpan>> BlockTags = new () {

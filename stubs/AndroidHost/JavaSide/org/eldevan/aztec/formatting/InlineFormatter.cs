@@ -31,8 +31,8 @@ namespace org.eldevan.aztec.formatting
 			public CodeStyle copy (int codeBackground, float codeBackgroundAlpha, int codeColor) => new (codeBackground, codeBackgroundAlpha, codeColor);
 		}
 
-		/// <summary>The inline formats, each with the class of its span and how to make one.</summary>
-		static readonly (ITextFormat Format, Type Type, Func<AztecAttributes?, IAztecInlineSpan> Make) [] kinds = {
+		/// <summary>The inline formats, each with the class of its span and how to make one (the parser makes them by tag).</summary>
+		internal static readonly (ITextFormat Format, Type Type, Func<AztecAttributes?, IAztecInlineSpan> Make) [] kinds = {
 			(AztecTextFormat.FORMAT_BOLD, typeof (BoldSpan), a => new BoldSpan (a)),
 			(AztecTextFormat.FORMAT_STRONG, typeof (StrongSpan), a => new StrongSpan (a)),
 			(AztecTextFormat.FORMAT_ITALIC, typeof (ItalicSpan), a => new ItalicSpan (a)),
