@@ -29,7 +29,7 @@ namespace org.eldevan.aztec
 			.ToDictionary (kind => kind.Tag, kind => kind.Make);
 
 		/// <summary>Block elements: the nesting level they are at and their attributes give their span.</summary>
-		public static readonly Dictionary<string, Func<int, AztecAttributes, IAztecBlockSpan>> BlockTags = new () {
+		public static readonly Dictionary<string, Func<int, AztecAttributes?, IAztecBlockSpan>> BlockTags = new () {
 			{ "p", (level, a) => new ParagraphSpan (level, a) },
 			{ "h1", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_1, a) },
 			{ "h2", (level, a) => new AztecHeadingSpan (level, AztecTextFormat.FORMAT_HEADING_2, a) },

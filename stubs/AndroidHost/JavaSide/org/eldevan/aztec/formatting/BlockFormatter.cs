@@ -157,19 +157,9 @@ namespace org.eldevan.aztec.formatting
 
 		static bool IsList (string tag) => tag == "ul" || tag == "ol";
 
-		/// <summary>A new block span of that tag; null for a tag the editor has no span for.</summary>
+		/// <summary>A new block span of that tag (as the parser makes it); null for a tag the editor has no span for.</summary>
 		internal static IAztecBlockSpan? Make (string tag, int nestingLevel, AztecAttributes? attrs)
-		{
-			switch (tag) {
-			case "p": return new ParagraphSpan (nestingLevel, attrs);
-			case "ul": return new AztecUnorderedListSpan (nestingLevel, attrs);
-			case "ol": return new AztecOrderedListSpan (nestingLevel, attrs);
-			case "li": return new AztecListItemSpan (nestingLevel, attrs);
-			case "blockquote": return new AztecQuoteSpan (nestingLevel, attrs);
-			case "pre": return new AztecPreformatSpan (nestingLevel, attrs);
-			}
-			return IsHeading (tag) ? new AztecHeadingSpan (nestingLevel, tags.First (t => t.Tag == tag).Format, attrs) : null;
-		}
+			=> AztecParser.BlockTags.TryGetValue (tag, out var make) ? make (nestingLevel, attrs) : null;
 
 		static IAztecBlockSpan? Copy (IAztecBlockSpan span) => Make (span.getTAG (), span.getNestingLevel (), new AztecAttributes (span.getAttributes ()));
 
