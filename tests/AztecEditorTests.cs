@@ -22,6 +22,24 @@ public class AztecEditorTests
 		return editor;
 	}
 
+	/// <summary>A host's subclass of the editor: each override that the Java side reaches is heard, then runs the Java member.</summary>
+	public class Subclass : AztecText
+	{
+		public readonly List<string> Heard = new ();
+
+		public Subclass (Android.Content.Context context) : base (context) { }
+
+		public override void FromHtml (string? source, bool isInit) { Heard.Add ("fromHtml"); base.FromHtml (source, isInit); }
+		public override void RefreshText (bool stealEditorFocus) { Heard.Add ("refreshText"); base.RefreshText (stealEditorFocus); }
+		public override bool ShouldSkipTidying () { Heard.Add ("shouldSkipTidying"); return true; }
+		public override float GetPreformatBackgroundAlpha (Android.Content.Res.TypedArray? styles) { Heard.Add ("alpha"); return base.GetPreformatBackgroundAlpha (styles); }
+		public override void BeforeTextChanged (Java.Lang.ICharSequence? text, int start, int count, int after) { Heard.Add ("before"); base.BeforeTextChanged (text, start, count, after); }
+		public override void OnTextChanged (Java.Lang.ICharSequence? text, int start, int before, int count) { Heard.Add ("on"); base.OnTextChanged (text, start, before, count); }
+		public override void AfterTextChanged (IEditable? text) { Heard.Add ("after"); base.AfterTextChanged (text); }
+		public override void OnSelectionChanged (int selStart, int selEnd) { Heard.Add ("selection " + selStart); base.OnSelectionChanged (selStart, selEnd); }
+		public override void OnUnknownHtmlTapped (Org.Eldevan.Aztec.Spans.UnknownHtmlSpan? unknownHtmlSpan) => Heard.Add ("unknown");
+	}
+
 	[Fact]
 	public void A1_Constructors_AndSettings_ReadBack ()
 	{
@@ -73,6 +91,16 @@ public class AztecEditorTests
 
 		editor.FromHtml ("", false);
 		Assert.True (editor.IsEmpty);
+	}
+
+	[Fact]
+	public void A2_RefreshTextReachesTheSubclassOverrides ()
+	{
+		var editor = new Subclass (activity);
+		editor.FromHtml ("<p>x</p>", true);
+		editor.Heard.Clear ();
+		editor.RefreshText ();
+		Assert.Equal (new [] { "refreshText", "fromHtml" }, editor.Heard.Where (h => h is "refreshText" or "fromHtml"));
 	}
 
 	[Fact]
@@ -152,5 +180,20 @@ public class AztecEditorTests
 		inline.HandleInlineStyling (new TextChangedEvent (editor.TextFormatted, 0, 0, 5));
 		inline.JoinStyleSpans (0, editor.Length ());
 		Assert.StartsWith ("<p><code>Hello</code> <i>bi</i>g", editor.ToHtml (false));
+	}
+
+	class Formatter : AztecFormatter
+	{
+		public Formatter (AztecText editor) : base (editor) { }
+	}
+
+	[Fact]
+	public void A3_ASubclassOfAztecFormatterReadsItsEditor ()
+	{
+		var editor = Editor ("<p>Hello</p>");
+		editor.SetSelection (1, 3);
+		var formatter = new Formatter (editor);
+		Assert.Same (editor, formatter.Editor);
+		Assert.Equal (("Hello", 1, 3), (formatter.EditableText.ToString (), formatter.SelectionStart, formatter.SelectionEnd));
 	}
 }

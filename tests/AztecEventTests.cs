@@ -122,6 +122,16 @@ public class AztecEventTests
 	}
 
 	[Fact]
+	public void A20_EditsAndSelectionChangesReachTheSubclassOverrides ()
+	{
+		var editor = new AztecEditorTests.Subclass (new Android.App.Activity ());
+		editor.Heard.Clear ();
+		editor.EditableText!.Insert (0, new Java.Lang.String ("ab"));
+		editor.SetSelection (1);
+		Assert.Equal (new [] { "before", "selection 2", "on", "after", "selection 1" }, editor.Heard);
+	}
+
+	[Fact]
 	public void A20_Queue_DropsEventsNoOperationMayGrowFrom_KeepsAllWithoutBuckets ()
 	{
 		var injector = new Injector ();

@@ -229,6 +229,30 @@ public class AztecHistoryTests
 	}
 
 	[Fact]
+	public void A11_ToFormattedHtmlAsksTheSubclassWhetherToSkipTidying ()
+	{
+		var editor = new AztecEditorTests.Subclass (new Activity ());
+		editor.FromHtml ("<p>a</p><p>b</p>", true);
+		Assert.Equal ("<p>a</p><p>b</p>", editor.ToFormattedHtml ());
+		Assert.Contains ("shouldSkipTidying", editor.Heard);
+	}
+
+	[Fact]
+	public void A11_ARunOfWhitespaceIsOneSpaceUnlessInCalypsoMode ()
+	{
+		const string html = "<p>Hello\nthere   world</p>";
+		var editor = Editor (html);
+		Assert.Equal ("Hello there world", editor.Text);
+		editor.InCalypsoMode = true;
+		editor.FromHtml (html, true);
+		Assert.Equal ("Hello\nthere   world", editor.Text);
+	}
+
+	[Fact]
+	public void A11_TheConstructorAsksTheSubclassForThePreformatAlpha ()
+		=> Assert.Contains ("alpha", new AztecEditorTests.Subclass (new Activity ()).Heard);
+
+	[Fact]
 	public void A11_WhileTheSelectionListenerIsOffTheSelectedStylesStay ()
 	{
 		var editor = Editor ("<b>bold</b> plain");

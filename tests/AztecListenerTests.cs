@@ -251,6 +251,16 @@ public class AztecListenerTests
 		Assert.NotSame (unknown, other.EditableText!.GetSpans (0, 1, Java.Lang.Class.FromType (typeof (UnknownHtmlSpan)))! [0]);
 	}
 
+	[Fact]
+	public void A13_UnknownHtmlTapReachesTheSubclassOverride ()
+	{
+		var editor = new AztecEditorTests.Subclass (new Activity ());
+		editor.FromHtml ("<span>?</span>x", true);
+		Tap (editor, 0);
+		((UnknownHtmlSpan) editor.EditableText!.GetSpans (0, 1, Java.Lang.Class.FromType (typeof (UnknownHtmlSpan)))! [0]).OnClick ();
+		Assert.Equal (2, editor.Heard.FindAll (h => h == "unknown").Count);
+	}
+
 	// ---- A14 the builder ----
 
 	[Fact]

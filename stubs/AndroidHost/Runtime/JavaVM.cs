@@ -62,7 +62,8 @@ namespace Android.Runtime
 		static long next = 0x10000;
 		static Dictionary<string, List<Type>>? registered;
 		static int registeredAssemblies;
-		[ThreadStatic] static object? nonvirtualTarget;
+		/// <summary>The object and the Java member (name, signature) of the non-virtual call under way on this thread.</summary>
+		[ThreadStatic] static (object? Target, string Name, string Signature)? nonvirtualCall;
 
 		// ---- references ----
 
@@ -344,15 +345,15 @@ namespace Android.Runtime
 			}
 			if (!method.Member.IsStatic)
 				target = ToJavaType (target, method.Member.DeclaringType!);
-			var saved = nonvirtualTarget;
+			var saved = nonvirtualCall;
 			if (nonvirtual)
-				nonvirtualTarget = target;
+				nonvirtualCall = (target, method.Name, method.Signature);
 			try {
 				return method.Member.Invoke (method.Member.IsStatic ? null : target, values);
 			} catch (TargetInvocationException e) {
 				throw ToManaged (e.InnerException!);
 			} finally {
-				nonvirtualTarget = saved;
+				nonvirtualCall = saved;
 			}
 		}
 
@@ -608,8 +609,8 @@ namespace Android.Runtime
 		public static bool CallOverride (object self, string name, string sig, out object? result, Type returnType, params object?[] args)
 		{
 			result = null;
-			if (ReferenceEquals (nonvirtualTarget, self)) {
-				nonvirtualTarget = null;
+			if (nonvirtualCall is { } call && ReferenceEquals (call.Target, self) && call.Name == name && call.Signature == sig) {
+				nonvirtualCall = null;
 				return false;
 			}
 			var peer = PeerOf (self, typeof (IJavaPeerable));

@@ -125,6 +125,9 @@ namespace org.eldevan.aztec
 						value = Regex.Replace (value, @"^\s*\n\s*", "");
 					if (IsBlock (node.NextSibling))
 						value = Regex.Replace (value, @"\s*\n\s*$", "");
+					// Where the editor ignores whitespace, a run of it is one space, as HTML reads it.
+					if (builder.Editor?.shouldIgnoreWhitespace () == true)
+						value = Regex.Replace (value, "[ \t\n\f\r]+", " ");
 				}
 				builder.Append (HtmlEntity.DeEntitize (value));
 				return;

@@ -16,11 +16,12 @@ namespace org.eldevan.aztec
 		LinkFormatter linkFormatter = null!;
 		bool mediaAdded, mediaDeletedListenerDisabled;
 
-		/// <summary>The constructor's part: the formatters with their default styles, and the watcher of deleted media.</summary>
-		void MakeBlockFormatters ()
+		/// <summary>The constructor's part: the formatters with the editor's styles (the defaults for the others), and the watcher of deleted media.</summary>
+		void MakeBlockFormatters (android.content.res.TypedArray styles)
 		{
 			blockFormatter = new BlockFormatter (this, new BlockFormatter.ListStyle (0, 0, 0, 0, 0), new BlockFormatter.QuoteStyle (0, 0, 0.25f, 0, 0, 0, 0),
-				new BlockFormatter.HeaderStyle (0), new BlockFormatter.PreformatStyle (0, 0.25f, 0, 0), alignmentRendering);
+				new BlockFormatter.HeaderStyle (0), new BlockFormatter.PreformatStyle (0, getPreformatBackgroundAlpha (styles), 0, 0), alignmentRendering);
+			styles.recycle ();
 			lineBlockFormatter = new LineBlockFormatter (this);
 			linkFormatter = new LinkFormatter (this, new LinkFormatter.LinkStyle (0, true));
 			addTextChangedListener (new MediaDeletedWatcher (this));

@@ -96,5 +96,18 @@ namespace org.eldevan.aztec
 				return (float) result!;
 			return styles.getFloat (R.styleable.AztecText_preformatBackgroundAlpha, DEFAULT_PREFORMAT_BACKGROUND_ALPHA);
 		}
+
+		/// <summary>
+		/// The editor's styled attributes, each at its index in R.styleable, as the device reads a layout's attributes; with
+		/// no resources here, an attribute is known by its name.
+		/// </summary>
+		static android.content.res.TypedArray Styles (android.util.AttributeSet? attrs)
+		{
+			var values = new System.Collections.Generic.Dictionary<int, object> ();
+			for (int i = 0; attrs != null && i < attrs.getAttributeCount (); i++)
+				if (attrs.getAttributeName (i) == "preformatBackgroundAlpha")
+					values [R.styleable.AztecText_preformatBackgroundAlpha] = float.Parse (attrs.getAttributeValue (i)!, System.Globalization.CultureInfo.InvariantCulture);
+			return new android.content.res.TypedArray (values);
+		}
 	}
 }

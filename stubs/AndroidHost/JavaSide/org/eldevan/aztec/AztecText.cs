@@ -80,17 +80,20 @@ namespace org.eldevan.aztec
 		int lastPressedXCoord, lastPressedYCoord, widthMeasureSpec;
 		bool commentsVisible = true, textChangedListenerDisabled;
 
-		public AztecText (android.content.Context context) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+		public AztecText (android.content.Context context) : this (context, null, AlignmentRendering.SPAN_LEVEL) { }
 
-		public AztecText (android.content.Context context, android.util.AttributeSet? attrs) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+		public AztecText (android.content.Context context, android.util.AttributeSet? attrs) : this (context, attrs, AlignmentRendering.SPAN_LEVEL) { }
 
-		public AztecText (android.content.Context context, android.util.AttributeSet? attrs, int defStyleAttr) : this (context, AlignmentRendering.SPAN_LEVEL) { }
+		public AztecText (android.content.Context context, android.util.AttributeSet? attrs, int defStyleAttr) : this (context, attrs, AlignmentRendering.SPAN_LEVEL) { }
 
-		public AztecText (android.content.Context context, AlignmentRendering alignmentRendering) : base (context)
+		public AztecText (android.content.Context context, AlignmentRendering alignmentRendering) : this (context, null, alignmentRendering) { }
+
+		/// <summary>The editor takes its styles from the attributes it is given.</summary>
+		AztecText (android.content.Context context, android.util.AttributeSet? attrs, AlignmentRendering alignmentRendering) : base (context)
 		{
 			this.alignmentRendering = alignmentRendering;
 			inlineFormatter = new InlineFormatter (this, new InlineFormatter.CodeStyle (0, 0.25f, 0));
-			MakeBlockFormatters ();
+			MakeBlockFormatters (Styles (attrs));
 			observationQueue = new ObservationQueue (this);
 			addTextChangedListener (this);
 		}
@@ -155,6 +158,8 @@ namespace org.eldevan.aztec
 		/// <summary>Replaces the content with the HTML's text and spans; the cursor goes where the HTML marks it.</summary>
 		public virtual void fromHtml (string source, bool isInit)
 		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "fromHtml", "(Ljava/lang/String;Z)V", out _, typeof (void), source, isInit))
+				return;
 			var builder = AztecParser.fromHtml (source, getContext (), this);
 			int cursor = consumeCursorPosition (builder);
 			bool wasDisabled = textChangedListenerDisabled;
@@ -181,10 +186,18 @@ namespace org.eldevan.aztec
 
 		public bool isEmpty () => length () == 0;
 
-		public virtual void refreshText () => refreshText (true);
+		public virtual void refreshText ()
+		{
+			if (!Android.Runtime.JavaVM.CallOverride (this, "refreshText", "()V", out _, typeof (void)))
+				refreshText (true);
+		}
 
 		/// <summary>Parses the content's own HTML again, keeping the cursor. There is no focus to steal here.</summary>
-		public virtual void refreshText (bool stealEditorFocus) => fromHtml (toPlainHtml (true), false);
+		public virtual void refreshText (bool stealEditorFocus)
+		{
+			if (!Android.Runtime.JavaVM.CallOverride (this, "refreshText", "(Z)V", out _, typeof (void), stealEditorFocus))
+				fromHtml (toPlainHtml (true), false);
+		}
 
 		/// <summary>Removes the meta spans (cursor marks) from the text.</summary>
 		public void clearMetaSpans (Spannable text)
@@ -275,6 +288,8 @@ namespace org.eldevan.aztec
 
 		protected override void onSelectionChanged (int selStart, int selEnd)
 		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "onSelectionChanged", "(II)V", out _, typeof (void), selStart, selEnd))
+				return;
 			base.onSelectionChanged (selStart, selEnd);
 			// The base view's constructor sets the first selection before the formatters are made; a cursor that an
 			// edit moves keeps the styles selected for that edit.
@@ -313,6 +328,8 @@ namespace org.eldevan.aztec
 		/// <summary>Each change of the text is built into an event of the observation queue while the queue is on.</summary>
 		public void beforeTextChanged (java.lang.CharSequence text, int start, int count, int after)
 		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "beforeTextChanged", "(Ljava/lang/CharSequence;III)V", out _, typeof (void), text, start, count, after))
+				return;
 			textChanging = true;
 			if (!textChangedListenerDisabled && observationQueueBeingPopulated)
 				textWatcherEventBuilder.setBeforeEventData (new BeforeTextChangedEventData (new SpannableStringBuilder (text), start, count, after));
@@ -320,6 +337,8 @@ namespace org.eldevan.aztec
 
 		public void onTextChanged (java.lang.CharSequence text, int start, int before, int count)
 		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "onTextChanged", "(Ljava/lang/CharSequence;III)V", out _, typeof (void), text, start, before, count))
+				return;
 			if (textChangedListenerDisabled)
 				return;
 			if (observationQueueBeingPopulated)
@@ -330,6 +349,8 @@ namespace org.eldevan.aztec
 
 		public void afterTextChanged (Editable text)
 		{
+			if (Android.Runtime.JavaVM.CallOverride (this, "afterTextChanged", "(Landroid/text/Editable;)V", out _, typeof (void), text))
+				return;
 			textChanging = false;
 			if (textChangedListenerDisabled)
 				return;
@@ -362,7 +383,12 @@ namespace org.eldevan.aztec
 
 		// ---- unknown HTML ----
 
-		public void onUnknownHtmlTapped (UnknownHtmlSpan unknownHtmlSpan) => showBlockEditorDialog (unknownHtmlSpan, unknownHtmlSpan.getRawHtml ().ToString ());
+		public void onUnknownHtmlTapped (UnknownHtmlSpan unknownHtmlSpan)
+		{
+			const string sig = "(Lorg/eldevan/aztec/spans/UnknownHtmlSpan;)V";
+			if (!Android.Runtime.JavaVM.CallOverride (this, "onUnknownHtmlTapped", sig, out _, typeof (void), unknownHtmlSpan))
+				showBlockEditorDialog (unknownHtmlSpan, unknownHtmlSpan.getRawHtml ().ToString ());
+		}
 
 		/// <summary>There is no screen here: the dialog is confirmed with the HTML it was given, which replaces the block.</summary>
 		public void showBlockEditorDialog (UnknownHtmlSpan unknownHtmlSpan, string html)

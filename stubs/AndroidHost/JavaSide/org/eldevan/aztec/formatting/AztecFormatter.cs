@@ -1,8 +1,9 @@
 // Stand-in for the editor library's org.eldevan.aztec.formatting.AztecFormatter (Java side): the base of the
-// formatters, reaching the editor's text and selection.
+// formatters, reaching the editor's text and selection. Abstract in Java; a plain class here so that a managed
+// subclass's Java-side object can be made from it.
 namespace org.eldevan.aztec.formatting
 {
-	public abstract class AztecFormatter
+	public class AztecFormatter
 	{
 		readonly AztecText editor;
 
