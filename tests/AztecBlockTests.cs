@@ -123,6 +123,35 @@ public class AztecBlockTests
 	}
 
 	[Fact]
+	public void A4_AListGoesAroundTheHeadingItIsToggledOn ()
+	{
+		var editor = Editor ("<h1>Head</h1>");
+		editor.SetSelection (1);
+		editor.ToggleFormatting (AztecTextFormat.FormatUnorderedList);
+		Assert.Equal ("<ul><li><h1>Head</h1></li></ul>", editor.ToHtml (false));
+		editor.ToggleFormatting (AztecTextFormat.FormatUnorderedList);
+		Assert.Equal ("<h1>Head</h1>", editor.ToHtml (false));
+	}
+
+	[Fact]
+	public void A4_AQuoteOverListItemsGoesInEachItem ()
+	{
+		var editor = Editor ("<ol><li>one</li><li>two</li></ol>");
+		editor.SelectAll ();
+		editor.ToggleFormatting (AztecTextFormat.FormatQuote);
+		Assert.Equal ("<ol><li><blockquote>one</blockquote></li><li><blockquote>two</blockquote></li></ol>", editor.ToHtml (false));
+	}
+
+	[Fact]
+	public void A4_PreformatOverLinesIsOneBlock ()
+	{
+		var editor = Editor ("x<br>y");
+		editor.SelectAll ();
+		editor.ToggleFormatting (AztecTextFormat.FormatPreformat);
+		Assert.Equal ("<pre>x\ny</pre>", editor.ToHtml (false));
+	}
+
+	[Fact]
 	public void A5_Links ()
 	{
 		var editor = Editor ("<p>Visit us today</p>");

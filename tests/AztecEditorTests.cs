@@ -76,11 +76,11 @@ public class AztecEditorTests
 		Assert.Equal (editor.ToFormattedHtml (), editor.ToFormattedHtml (editor.EditableText));
 		Assert.False (editor.IsEmpty);
 
-		editor.SetSelection (6);
+		editor.SetSelection (6, 9);
 		Assert.StartsWith ("<p>Hello <b><cursor></cursor>big</b> world</p>", editor.ToHtml (true));
 		editor.RefreshText ();
 		editor.RefreshText (false);
-		Assert.Equal ((html, 6), (editor.ToHtml (false), editor.SelectionStart));
+		Assert.Equal ((html, 6, 9), (editor.ToHtml (false), editor.SelectionStart, editor.SelectionEnd));
 		Assert.Contains ("org.eldevan.aztec.spans.BoldSpan 6-9 \"big\"", AztecLog.LogSpansDetails (editor.EditableText));
 
 		// The cursor mark of loaded HTML places the cursor, and is a meta span the text no longer has after.
@@ -101,6 +101,18 @@ public class AztecEditorTests
 		editor.Heard.Clear ();
 		editor.RefreshText ();
 		Assert.Equal (new [] { "refreshText", "fromHtml" }, editor.Heard.Where (h => h is "refreshText" or "fromHtml"));
+	}
+
+	[Fact]
+	public void A2_InlineTagsNestAsGivenAndNeverAroundABlock ()
+	{
+		const string nested = "<p><b><i>x</i></b> y</p>";
+		Assert.Equal (nested, Editor (nested).ToHtml (false));
+
+		var editor = Editor ("<p>abcd</p><p>efgh</p>");
+		editor.SetSelection (2, 7);
+		editor.ToggleFormatting (AztecTextFormat.FormatUnderline);
+		Assert.Equal ("<p>ab<u>cd</u></p><p><u>ef</u>gh</p>", editor.ToHtml (false));
 	}
 
 	[Fact]
@@ -127,7 +139,9 @@ public class AztecEditorTests
 		Assert.Equal (new [] { AztecTextFormat.FormatParagraph, AztecTextFormat.FormatBold }, editor.GetAppliedStyles (0, 5));
 		Assert.True (editor.FormattingHasChanged () && !editor.FormattingIsApplied ());
 		editor.SetFormattingChangesApplied ();
-		Assert.True (editor.FormattingIsApplied ());
+		Assert.True (editor.FormattingIsApplied () && !editor.FormattingHasChanged ());
+		Assert.Equal (editor.GetAppliedStyles (0, 5), editor.GetAppliedStyles (5, 0));
+		Assert.False (editor.Contains (AztecTextFormat.FormatStrikethrough, 5, 0));
 
 		// At the cursor a toggle selects the style for what is typed there.
 		editor.SetSelection (9);
@@ -195,5 +209,25 @@ public class AztecEditorTests
 		var formatter = new Formatter (editor);
 		Assert.Same (editor, formatter.Editor);
 		Assert.Equal (("Hello", 1, 3), (formatter.EditableText.ToString (), formatter.SelectionStart, formatter.SelectionEnd));
+	}
+
+	/// <summary>A host's own inline span, of a class the formatter cannot make.</summary>
+	class Mark : Java.Lang.Object, Org.Eldevan.Aztec.Spans.IAztecInlineSpan
+	{
+		public string TAG => "mark";
+		public string StartTag => TAG;
+		public string EndTag => TAG;
+		public AztecAttributes Attributes { get; set; } = new AztecAttributes ();
+		public void ApplyInlineStyleAttributes (IEditable? output, int start, int end) { }
+	}
+
+	[Fact]
+	public void A3_AHostsOwnInlineSpanStaysWholeWhereItCannotBeCut ()
+	{
+		var editor = Editor ("<p>Hello</p>");
+		var mark = new Mark ();
+		editor.EditableText!.SetSpan (mark, 0, 5, SpanTypes.ExclusiveExclusive);
+		editor.InlineFormatter.RemoveInlineStyle (mark, 1, 3);
+		Assert.Equal ("<p><mark>Hello</mark></p>", editor.ToHtml (false));
 	}
 }

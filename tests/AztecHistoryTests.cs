@@ -191,6 +191,21 @@ public class AztecHistoryTests
 	}
 
 	[Fact]
+	public void A10_TextTypedOrPastedAtTheEndOfABlockJoinsIt ()
+	{
+		var typed = Editor ("<p>a</p><p>end</p>");
+		typed.EditableText!.Insert (typed.Length (), " more");
+		Assert.Equal ("<p>a</p><p>end more</p>", typed.ToHtml (false));
+
+		var editor = Editor ("<h3>Head</h3><p>tail <b>bold</b></p>");
+		editor.Copy (editor.EditableText!, 10, 14);
+		editor.Paste (editor.EditableText!, 4, 4, false);
+		Assert.Equal ("<h3>Head<b>bold</b></h3><p>tail <b>bold</b></p>", editor.ToHtml (false));
+		editor.Undo ();
+		Assert.Equal ("<h3>Head</h3><p>tail <b>bold</b></p>", editor.ToHtml (false));
+	}
+
+	[Fact]
 	public void A11_ModesAndSwitchesKeepTheirStateAndTheSelectionIsRead ()
 	{
 		var editor = Editor ("<p>Hello</p><p>world</p>");

@@ -147,10 +147,15 @@ namespace org.eldevan.aztec
 				builder.BreakIfPending ();
 				text.setSpan (new CursorSpan (), text.length (), text.length (), Spanned.SPAN_MARK_MARK);
 			} else if (InlineTags.TryGetValue (name, out var inline)) {
+				// The span is set before those of the elements inside it, so that it is written outside them.
 				int start = text.length ();
+				var span = inline (Attributes (node));
+				text.setSpan (span, start, start, Spanned.SPAN_MARK_MARK);
 				AddChildren (builder, node, level);
 				if (text.length () > start)
-					text.setSpan (inline (Attributes (node)), start, text.length (), Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
+					text.setSpan (span, start, text.length (), Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
+				else
+					text.removeSpan (span);
 			} else if (BlockTags.TryGetValue (name, out var block)) {
 				builder.PendingBreak = builder.BlockOpenedAt != text.length ();
 				builder.BreakIfPending ();
@@ -215,34 +220,49 @@ namespace org.eldevan.aztec
 			var spans = WrittenSpans (text);
 			var html = new StringBuilder ();
 			var open = new List<object> ();
+			// Spans closed at a bound that they go on past: opened again where the text goes on, inside the blocks there.
+			var pending = new List<object> ();
 			for (int i = 0; i <= content.Length; i++) {
-				// Close the spans that end here, innermost first, reopening those that go on.
+				// Close the spans that end here, innermost first; those that go on are opened again.
 				var ending = open.Where (s => text.getSpanEnd (s) <= i).ToList ();
 				if (ending.Count > 0) {
 					int deepest = ending.Min (s => open.IndexOf (s));
-					var reopen = open.Skip (deepest).Where (s => !ending.Contains (s)).ToList ();
+					pending.InsertRange (0, open.Skip (deepest).Where (s => !ending.Contains (s)));
 					for (int k = open.Count - 1; k >= deepest; k--)
 						Close (html, open [k], formatted);
 					open.RemoveRange (deepest, open.Count - deepest);
-					foreach (var span in reopen)
-						Open (html, span, open, formatted);
 				}
+				pending.RemoveAll (s => text.getSpanEnd (s) <= i);
 				if (i == content.Length)
 					break;
 				var starting = spans.Where (s => text.getSpanStart (s) == i && !(s is UnknownHtmlSpan || s is WritesHtml))
 					.OrderByDescending (s => text.getSpanEnd (s)).ThenBy (s => s is AztecURLSpan ? 1 : s is IAztecInlineSpan ? 2 : 0)
 					.ThenBy (s => s is IAztecNestable n ? n.getNestingLevel () : 0).ToList ();
-				foreach (var span in starting)
-					Open (html, span, open, formatted);
+				char c = content [i];
+				// A line break between two blocks is the blocks' own: nothing opens on it.
+				bool between = c == '\n' && spans.Any (s => s is IAztecBlockSpan && (text.getSpanEnd (s) == i || text.getSpanStart (s) == i + 1));
+				if (between)
+					pending.AddRange (starting);
+				else {
+					// An inline tag never goes around a block: those open close before it and open again inside it.
+					int inline = starting.Any (s => s is IAztecBlockSpan) ? open.FindIndex (s => s is not IAztecBlockSpan) : -1;
+					if (inline >= 0) {
+						pending.InsertRange (0, open.Skip (inline));
+						for (int k = open.Count - 1; k >= inline; k--)
+							Close (html, open [k], formatted);
+						open.RemoveRange (inline, open.Count - inline);
+					}
+					foreach (var span in pending.Concat (starting).OrderBy (s => s is IAztecBlockSpan ? 0 : 1).ToList ())
+						Open (html, span, open, formatted);
+					pending.Clear ();
+				}
 				if (i == cursor)
 					html.Append ('<').Append (CURSOR_TAG).Append ("></").Append (CURSOR_TAG).Append ('>');
-				char c = content [i];
 				if (c == OBJECT_CHARACTER) {
 					foreach (var span in spans.Where (s => text.getSpanStart (s) == i && (s is UnknownHtmlSpan || s is WritesHtml)))
 						html.Append (span is UnknownHtmlSpan unknown ? unknown.getRawHtml ().ToString () : ((WritesHtml) span).toHtml ());
 				} else if (c == '\n') {
-					// A line break between two blocks is the blocks' own; one in preformatted text is itself; any other is a <br>.
-					bool between = spans.Any (s => s is IAztecBlockSpan && (text.getSpanEnd (s) == i || text.getSpanStart (s) == i + 1));
+					// A line break in preformatted text is itself; any other that is no block's is a <br>.
 					if (!between)
 						html.Append (open.Any (s => ((IAztecSpan) s).getTAG () == "pre") ? "\n" : "<br>");
 				} else

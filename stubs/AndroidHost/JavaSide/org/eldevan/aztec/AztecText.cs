@@ -192,11 +192,14 @@ namespace org.eldevan.aztec
 				refreshText (true);
 		}
 
-		/// <summary>Parses the content's own HTML again, keeping the cursor. There is no focus to steal here.</summary>
+		/// <summary>Parses the content's own HTML again, keeping the selection. There is no focus to steal here.</summary>
 		public virtual void refreshText (bool stealEditorFocus)
 		{
-			if (!Android.Runtime.JavaVM.CallOverride (this, "refreshText", "(Z)V", out _, typeof (void), stealEditorFocus))
-				fromHtml (toPlainHtml (true), false);
+			if (Android.Runtime.JavaVM.CallOverride (this, "refreshText", "(Z)V", out _, typeof (void), stealEditorFocus))
+				return;
+			int selected = getSelectionEnd () - getSelectionStart ();
+			fromHtml (toPlainHtml (true), false);
+			setSelection (getSelectionStart (), System.Math.Clamp (getSelectionStart () + selected, 0, length ()));
 		}
 
 		/// <summary>Removes the meta spans (cursor marks) from the text.</summary>
@@ -233,6 +236,8 @@ namespace org.eldevan.aztec
 
 		public bool contains (ITextFormat format, int selStart, int selEnd)
 		{
+			if (selStart > selEnd)
+				return contains (format, selEnd, selStart);
 			if (InlineFormatter.IsInline (format))
 				return inlineFormatter.containsInlineStyle (format, selStart, selEnd);
 			if (BlockFormatter.IsBlock (format))
@@ -270,7 +275,11 @@ namespace org.eldevan.aztec
 
 		public bool formattingIsApplied () => formattingApplied;
 
-		public void setFormattingChangesApplied () => formattingApplied = true;
+		public void setFormattingChangesApplied ()
+		{
+			formattingApplied = true;
+			formattingChanged = false;
+		}
 
 		/// <summary>The formatters tell the editor that the formats at the selection were changed.</summary>
 		internal void FormattingChanged ()
@@ -341,6 +350,7 @@ namespace org.eldevan.aztec
 				return;
 			if (textChangedListenerDisabled)
 				return;
+			blockFormatter.JoinInserted (start, start + count);
 			if (observationQueueBeingPopulated)
 				textWatcherEventBuilder.setOnEventData (new OnTextChangedEventData (new SpannableStringBuilder (text), start, before, count));
 			if (inlineTextHandlerEnabled)

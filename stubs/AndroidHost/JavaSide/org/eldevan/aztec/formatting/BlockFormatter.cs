@@ -281,6 +281,9 @@ namespace org.eldevan.aztec.formatting
 				return false;
 			if (innerStart != outerStart || innerEnd != outerEnd)
 				return true;
+			// Over the same range, a heading, paragraph or preformat is the innermost: it holds the text.
+			if (IsLeaf (inner.getTAG ()) != IsLeaf (outer.getTAG ()))
+				return IsLeaf (inner.getTAG ());
 			if (inner.getNestingLevel () != outer.getNestingLevel ())
 				return outer.getNestingLevel () < inner.getNestingLevel ();
 			return Rank (outer.getTAG ()) < Rank (inner.getTAG ());
@@ -292,6 +295,10 @@ namespace org.eldevan.aztec.formatting
 		void ApplyLeaf (string tag, List<(int Start, int End)> lines)
 		{
 			var text = getEditableText ();
+			// Preformatted text is one block over lines that follow each other in the same blocks, as the parser reads a <pre>.
+			if (tag == "pre" && lines.Count > 1 && lines [^1].End - lines [0].Start == lines.Sum (l => l.End - l.Start + 1) - 1
+				&& lines.All (l => Depth (l.Start, l.End) == Depth (lines [0].Start, lines [^1].End)))
+				lines = new List<(int Start, int End)> { (lines [0].Start, lines [^1].End) };
 			foreach (var line in lines) {
 				if (line.Start == line.End)
 					continue;
@@ -318,6 +325,12 @@ namespace org.eldevan.aztec.formatting
 		{
 			var text = getEditableText ();
 			int start = lines [0].Start, end = lines [lines.Count - 1].End;
+			// A list holds only items: a quote over lines of several of its items is one in each item.
+			if (tag == "blockquote" && Covering (text, start, end).LastOrDefault (s => !IsLeaf (s.getTAG ())) is { } list && IsList (list.getTAG ())) {
+				foreach (var item in lines.GroupBy (l => Covering (l).FirstOrDefault (s => s.getNestingLevel () == list.getNestingLevel () + 1)).Where (g => g.Key != null))
+					ApplyWrapper (tag, item.ToList ());
+				return;
+			}
 			SplitAround (start, end);
 			foreach (var paragraph in Blocks (start, end).Where (s => s.getTAG () == "p").ToList ())
 				Cut (paragraph, start, end, false);
@@ -726,6 +739,15 @@ namespace org.eldevan.aztec.formatting
 			if (tag == "blockquote")
 				return containsQuote (selStart, selEnd);
 			return AllLines (selStart, selEnd, l => Leaf (l)?.getTAG () == tag);
+		}
+
+		/// <summary>Text put in at the end of blocks, [start, end), joins them up to a line break it brings: a block's end does not grow by itself.</summary>
+		internal void JoinInserted (int start, int end)
+		{
+			var text = getEditableText ();
+			int lineBreak = (text.ToString () ?? "").IndexOf ('\n', start, end - start);
+			foreach (var span in Blocks (start, start).Where (s => text.getSpanEnd (s) == start))
+				text.setSpan (span, text.getSpanStart (span), lineBreak < 0 ? end : lineBreak, FLAGS);
 		}
 
 		/// <summary>The leaf blocks of the lines of [start, end] are cut off them (a rule stands on a line of no block).</summary>

@@ -139,6 +139,9 @@ namespace org.eldevan.aztec.formatting
 			int spanStart = text.getSpanStart (span), spanEnd = text.getSpanEnd (span);
 			if (spanEnd <= start || spanStart >= end)
 				return;
+			// A span is cut into others of its class: one of a class the formatter cannot make (a host's own) stays whole.
+			if ((spanStart < start || spanEnd > end) && makeInlineSpan (Android.Runtime.JavaVM.ClassOf (span), null) == null)
+				return;
 			text.removeSpan (span);
 			if (spanStart < start)
 				text.setSpan (Copy (span), spanStart, start, Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
