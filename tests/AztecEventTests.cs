@@ -131,6 +131,41 @@ public class AztecEventTests
 		Assert.Equal (new [] { "before", "selection 2", "on", "after", "selection 1" }, editor.Heard);
 	}
 
+	/// <summary>A host's builder of the editor's events.</summary>
+	class HostBuilder : TextWatcherEvent.Builder
+	{
+		public int Built;
+
+		public override TextWatcherEvent Build ()
+		{
+			Built++;
+			return base.Build ();
+		}
+	}
+
+	[Fact]
+	public void A20_TheHostsBuilderBuildsEveryEditsEvent ()
+	{
+		var editor = new Org.Eldevan.Aztec.AztecText (new Android.App.Activity ());
+		var builder = new HostBuilder ();
+		editor.TextWatcherEventBuilder = builder;
+		for (int i = 0; i < 3; i++)
+			editor.EditableText!.Append (new Java.Lang.String ("x"));
+		Assert.Equal (3, builder.Built);
+		Assert.Null (builder.AfterEventData);
+	}
+
+	[Fact]
+	public void A20_AnEventInAHeadingIsWithinABlock ()
+	{
+		var editor = new Org.Eldevan.Aztec.AztecText (new Android.App.Activity ());
+		editor.FromHtml ("<h1>Head</h1>plain", true);
+		var text = new SpannableStringBuilder (editor.EditableText);
+		var operation = new TwoCharactersTyped ();
+		Assert.True (operation.IsEventFoundWithinABlock (new BeforeTextChangedEventData (text, 2, 1, 0)));
+		Assert.False (operation.IsEventFoundWithinABlock (new BeforeTextChangedEventData (text, 7, 1, 0)));
+	}
+
 	[Fact]
 	public void A20_Queue_DropsEventsNoOperationMayGrowFrom_KeepsAllWithoutBuckets ()
 	{

@@ -21,7 +21,7 @@ public class AztecListenerTests
 	{
 		public const int Bold = 0x7f0a0001, Underline = 0x7f0a0003, Heading = 0x7f0a0005, List = 0x7f0a0006;
 		public const int Media = 0x7f0a0007, Ellipsis = 0x7f0a0008, Html = 0x7f0a0009, MediaToolbar = 0x7f0a0010;
-		public const int Heading2 = 0x7f0a0022, ListOrdered = 0x7f0a0031;
+		public const int Heading2 = 0x7f0a0022, Heading3 = 0x7f0a0023, ListOrdered = 0x7f0a0031;
 	}
 
 	static AztecText Editor (string html)
@@ -234,6 +234,19 @@ public class AztecListenerTests
 	}
 
 	[Fact]
+	public void A13_MediaTapsAndVideoInfoReachTheListenersSetAfterTheHtmlIsLoaded ()
+	{
+		var editor = Editor ("<img src=\"a.png\"><video src=\"v.mp4\"></video><audio src=\"s.mp3\"></audio>");
+		var taps = new MediaTaps ();
+		Aztec.With (editor, new AztecToolbar (new Activity ()), null).SetOnImageTappedListener (taps).SetOnVideoTappedListener (taps)
+			.SetOnAudioTappedListener (taps).SetOnVideoInfoRequestedListener (taps);
+		Tap (editor, 0);
+		Tap (editor, 1);
+		Tap (editor, 2);
+		Assert.Equal (new [] { "info v.mp4", "image a.png", "video v.mp4", "audio s.mp3" }, taps.Heard);
+	}
+
+	[Fact]
 	public void A13_UnknownHtmlTapReachesItsListenerAndByDefaultTheEditorsDialog ()
 	{
 		var editor = Editor ("<span>?</span>x");
@@ -368,6 +381,35 @@ public class AztecListenerTests
 		toolbar.AddButton (button);
 		toolbar.HighlightActionButtons (new List<IToolbarAction> { button.Action });
 		Assert.True (toolbar.FindViewById (StyleAction.Id)!.Selected);
+		Assert.False (toolbar.FindViewById (Ids.Bold)!.Selected);
+	}
+
+	[Fact]
+	public void A15_AMenuPickLeavesTheItemAndTheButtonAsTheLineIs ()
+	{
+		var editor = Editor ("Title");
+		var toolbar = new AztecToolbar (new Activity ());
+		Aztec.With (editor, toolbar, null);
+		var heading = new MenuItem (Ids.Heading3);
+		toolbar.OnMenuItemClick (heading);
+		Assert.True (heading.IsChecked && toolbar.FindViewById (Ids.Heading)!.Selected);
+		Assert.Equal (AztecTextFormat.FormatHeading3, toolbar.SelectedHeadingMenuItem);
+		toolbar.OnMenuItemClick (heading);
+		Assert.False (heading.IsChecked || toolbar.FindViewById (Ids.Heading)!.Selected);
+		Assert.Null (toolbar.SelectedHeadingMenuItem);
+	}
+
+	[Fact]
+	public void A15_BackInTheVisualEditorTheButtonsAreThoseOfItsSelection ()
+	{
+		var editor = Editor ("ab<b>cd</b>");
+		var toolbar = new AztecToolbar (new Activity ());
+		Aztec.With (editor, new SourceViewEditText (new Activity ()), toolbar, null);
+		editor.SetSelection (3);
+		Assert.True (toolbar.FindViewById (Ids.Bold)!.Selected);
+		toolbar.ToggleEditorMode ();
+		toolbar.ToggleEditorMode ();
+		Assert.Equal (0, editor.SelectionStart);
 		Assert.False (toolbar.FindViewById (Ids.Bold)!.Selected);
 	}
 

@@ -44,9 +44,9 @@ namespace org.eldevan.aztec
 
 		/// <summary>Elements with no text of their own, standing on one placeholder character.</summary>
 		public static readonly Dictionary<string, Func<AztecText?, AztecAttributes, object>> ObjectTags = new () {
-			{ "img", (e, a) => new AztecImageSpan (null, a, e?.getOnImageTappedListener (), e?.getOnMediaDeletedListener ()) },
-			{ "video", (e, a) => new AztecVideoSpan (null, a, e?.getOnVideoTappedListener (), e?.getOnMediaDeletedListener ()) },
-			{ "audio", (e, a) => new AztecAudioSpan (null, a, e?.getOnAudioTappedListener (), e?.getOnMediaDeletedListener ()) },
+			{ "img", (e, a) => new AztecImageSpan (null, a, null, e?.getOnMediaDeletedListener ()) { Editor = e } },
+			{ "video", (e, a) => new AztecVideoSpan (null, a, null, e?.getOnMediaDeletedListener ()) { Editor = e } },
+			{ "audio", (e, a) => new AztecAudioSpan (null, a, null, e?.getOnMediaDeletedListener ()) { Editor = e } },
 			{ "hr", (e, a) => new AztecHorizontalRuleSpan (a) },
 		};
 

@@ -142,7 +142,15 @@ namespace org.eldevan.aztec
 		public OnMediaDeletedListener? getOnMediaDeletedListener () => onMediaDeletedListener;
 		public void setOnMediaDeletedListener (OnMediaDeletedListener? listener) => onMediaDeletedListener = listener;
 		public OnVideoInfoRequestedListener? getOnVideoInfoRequestedListener () => onVideoInfoRequestedListener;
-		public void setOnVideoInfoRequestedListener (OnVideoInfoRequestedListener? listener) => onVideoInfoRequestedListener = listener;
+
+		/// <summary>The listener is asked for the information of each video loaded so far, as of each loaded after.</summary>
+		public void setOnVideoInfoRequestedListener (OnVideoInfoRequestedListener? listener)
+		{
+			onVideoInfoRequestedListener = listener;
+			foreach (var video in getEditableText ().getSpans (0, length (), typeof (AztecVideoSpan)))
+				listener?.onVideoInfoRequested (((AztecVideoSpan) video).getAttributes ());
+		}
+
 		public OnLinkTappedListener? getOnLinkTappedListener () => onLinkTappedListener;
 		public void setOnLinkTappedListener (OnLinkTappedListener? listener) => onLinkTappedListener = listener;
 		public Html.ImageGetter? getImageGetter () => imageGetter;
@@ -367,7 +375,9 @@ namespace org.eldevan.aztec
 			if (observationQueueBeingPopulated) {
 				textWatcherEventBuilder.setAfterEventData (new AfterTextChangedEventData (new SpannableStringBuilder (text)));
 				var built = textWatcherEventBuilder.build ();
-				textWatcherEventBuilder = new TextWatcherEvent.Builder ();
+				textWatcherEventBuilder.setBeforeEventData (null);
+				textWatcherEventBuilder.setOnEventData (null);
+				textWatcherEventBuilder.setAfterEventData (null);
 				observationQueue.add (built);
 			}
 			ContentChanged ();

@@ -32,6 +32,9 @@ namespace org.eldevan.aztec.spans
 
 		public AztecText.OnMediaDeletedListener? getOnMediaDeletedListener () => onMediaDeletedListener;
 
+		/// <summary>The editor the span is loaded into: where the span has no tap listener of its own, a tap reaches the editor's.</summary>
+		internal AztecText? Editor;
+
 		/// <summary>A drawable drawn over the media (e.g. upload progress) at a gravity, with its level.</summary>
 		internal sealed class Overlay
 		{
@@ -58,7 +61,7 @@ namespace org.eldevan.aztec.spans
 			this.onImageTappedListener = onImageTappedListener;
 		}
 
-		public override void onClick () => onImageTappedListener?.onImageTapped (getAttributes (), getDrawable ()?.getIntrinsicWidth () ?? -1, getDrawable ()?.getIntrinsicHeight () ?? -1);
+		public override void onClick () => (onImageTappedListener ?? Editor?.getOnImageTappedListener ())?.onImageTapped (getAttributes (), getDrawable ()?.getIntrinsicWidth () ?? -1, getDrawable ()?.getIntrinsicHeight () ?? -1);
 	}
 
 	public sealed class AztecVideoSpan : AztecMediaSpan
@@ -71,7 +74,7 @@ namespace org.eldevan.aztec.spans
 			this.onVideoTappedListener = onVideoTappedListener;
 		}
 
-		public override void onClick () => onVideoTappedListener?.onVideoTapped (getAttributes ());
+		public override void onClick () => (onVideoTappedListener ?? Editor?.getOnVideoTappedListener ())?.onVideoTapped (getAttributes ());
 	}
 
 	public sealed class AztecAudioSpan : AztecMediaSpan
@@ -84,6 +87,6 @@ namespace org.eldevan.aztec.spans
 			this.onAudioTappedListener = onAudioTappedListener;
 		}
 
-		public override void onClick () => onAudioTappedListener?.onAudioTapped (getAttributes ());
+		public override void onClick () => (onAudioTappedListener ?? Editor?.getOnAudioTappedListener ())?.onAudioTapped (getAttributes ());
 	}
 }

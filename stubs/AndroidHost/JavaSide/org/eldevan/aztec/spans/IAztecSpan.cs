@@ -26,7 +26,7 @@ namespace org.eldevan.aztec.spans
 		void setNestingLevel (int nestingLevel);
 	}
 
-	public interface IAztecParagraphStyle : IAztecNestable, IAztecSpan
+	public interface IAztecParagraphStyle : IAztecNestable, IAztecSpan, android.text.style.ParagraphStyle
 	{
 	}
 

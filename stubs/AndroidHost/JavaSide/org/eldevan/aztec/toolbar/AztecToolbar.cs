@@ -222,7 +222,10 @@ namespace org.eldevan.aztec.toolbar
 
 		public ITextFormat? getSelectedListMenuItem () => selectedListMenuItem;
 
-		/// <summary>An item of the heading or list menu was picked: it is checked and its format is toggled on the editor.</summary>
+		/// <summary>
+		/// An item of the heading or list menu was picked: its format is toggled on the editor; the item's check, the selected
+		/// item and the buttons' highlight then follow what the line holds.
+		/// </summary>
 		public bool onMenuItemClick (MenuItem item)
 		{
 			AztecTextFormat? heading = item.getItemId () switch {
@@ -242,12 +245,16 @@ namespace org.eldevan.aztec.toolbar
 			};
 			if (heading == null && list == null)
 				return false;
-			item.setChecked (true);
+			var format = (heading ?? list)!;
+			editor?.toggleFormatting (format);
+			bool applied = editor == null || editor.contains (format, editor.getSelectionStart (), editor.getSelectionEnd ());
+			item.setChecked (applied);
 			if (heading != null)
-				selectedHeadingMenuItem = heading;
+				selectedHeadingMenuItem = applied ? heading : null;
 			else
-				selectedListMenuItem = list;
-			editor?.toggleFormatting ((heading ?? list)!);
+				selectedListMenuItem = applied ? list : null;
+			if (editor != null)
+				highlightAppliedStyles (editor.getSelectionStart (), editor.getSelectionEnd ());
 			return true;
 		}
 
@@ -283,6 +290,7 @@ namespace org.eldevan.aztec.toolbar
 				editorContentParsedSHA256LastSwitch = Sha256 (editor.toPlainHtml (false));
 				sourceEditor.setVisibility (GONE);
 				editor.setVisibility (VISIBLE);
+				highlightAppliedStyles (editor.getSelectionStart (), editor.getSelectionEnd ());
 			}
 			sourceViewShown = !sourceViewShown;
 			findViewById (R.id.format_bar_button_html)!.setSelected (sourceViewShown);
