@@ -54,9 +54,7 @@ namespace org.eldevan.aztec.formatting
 			text.replace (start, end, new java.lang.String (inserted));
 			text.setSpan (span, at, at + 1, Spanned.SPAN_EXCLUSIVE_EXCLUSIVE);
 			if (!ownLine)
-				foreach (var block in text.getSpans (at, at, typeof (IAztecBlockSpan)))
-					if (text.getSpanEnd (block) == at && text.getSpanStart (block) < at)
-						text.setSpan (block, text.getSpanStart (block), at + 1, text.getSpanFlags (block));
+				getEditor ().getBlockFormatter ().JoinInserted (at, at + 1);
 			getEditor ().setSelection (at + 1);
 			return at;
 		}
