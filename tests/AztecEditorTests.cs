@@ -26,13 +26,16 @@ public class AztecEditorTests
 	public class Subclass : AztecText
 	{
 		public readonly List<string> Heard = new ();
+		public float PreformatBackgroundAlpha;
 
 		public Subclass (Android.Content.Context context) : base (context) { }
+
+		public Subclass (Android.Content.Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 
 		public override void FromHtml (string? source, bool isInit) { Heard.Add ("fromHtml"); base.FromHtml (source, isInit); }
 		public override void RefreshText (bool stealEditorFocus) { Heard.Add ("refreshText"); base.RefreshText (stealEditorFocus); }
 		public override bool ShouldSkipTidying () { Heard.Add ("shouldSkipTidying"); return true; }
-		public override float GetPreformatBackgroundAlpha (Android.Content.Res.TypedArray? styles) { Heard.Add ("alpha"); return base.GetPreformatBackgroundAlpha (styles); }
+		public override float GetPreformatBackgroundAlpha (Android.Content.Res.TypedArray? styles) { Heard.Add ("alpha"); return PreformatBackgroundAlpha = base.GetPreformatBackgroundAlpha (styles); }
 		public override void BeforeTextChanged (Java.Lang.ICharSequence? text, int start, int count, int after) { Heard.Add ("before"); base.BeforeTextChanged (text, start, count, after); }
 		public override void OnTextChanged (Java.Lang.ICharSequence? text, int start, int before, int count) { Heard.Add ("on"); base.OnTextChanged (text, start, before, count); }
 		public override void AfterTextChanged (IEditable? text) { Heard.Add ("after"); base.AfterTextChanged (text); }
@@ -40,11 +43,26 @@ public class AztecEditorTests
 		public override void OnUnknownHtmlTapped (Org.Eldevan.Aztec.Spans.UnknownHtmlSpan? unknownHtmlSpan) => Heard.Add ("unknown");
 	}
 
+	/// <summary>A host's own attribute set, as a layout would give the editor: names and values in order.</summary>
+	class Attributes : Java.Lang.Object, Android.Util.IAttributeSet
+	{
+		readonly (string Name, string Value) [] attributes;
+
+		public Attributes (params (string, string) [] attributes) => this.attributes = attributes;
+
+		public int AttributeCount => attributes.Length;
+		public string? GetAttributeName (int index) => attributes [index].Name;
+		public string? GetAttributeValue (int index) => attributes [index].Value;
+	}
+
 	[Fact]
 	public void A1_Constructors_AndSettings_ReadBack ()
 	{
-		var editors = new [] { new AztecText (activity), new AztecText (activity, (Android.Util.IAttributeSet?) null), new AztecText (activity, null, 0), new AztecText (activity, AlignmentRendering.ViewLevel) };
-		Assert.Equal (new [] { "SPAN_LEVEL", "SPAN_LEVEL", "SPAN_LEVEL", "VIEW_LEVEL" }, editors.Select (e => e.AlignmentRendering.Name ()));
+		var styled = new Subclass (activity, new Attributes (("commentsVisible", "false"), ("preformatBackgroundAlpha", "0.4")));
+		var editors = new [] { new AztecText (activity), new AztecText (activity, (Android.Util.IAttributeSet?) null), new AztecText (activity, new Attributes (("textColor", "#ff0000")), 42), new AztecText (activity, AlignmentRendering.ViewLevel), styled };
+		Assert.Equal (new [] { "SPAN_LEVEL", "SPAN_LEVEL", "SPAN_LEVEL", "VIEW_LEVEL", "SPAN_LEVEL" }, editors.Select (e => e.AlignmentRendering.Name ()));
+		Assert.Equal (0.4f, styled.PreformatBackgroundAlpha);
+		Assert.Equal (0.65f, new Subclass (activity, new Attributes (("textColor", "#ff0000"))).PreformatBackgroundAlpha);
 		Assert.Equal (new [] { AlignmentRendering.SpanLevel, AlignmentRendering.ViewLevel }, AlignmentRendering.Values ());
 		Assert.ThrowsAny<Java.Lang.Throwable> (() => AlignmentRendering.ValueOf ("NO_LEVEL"));
 

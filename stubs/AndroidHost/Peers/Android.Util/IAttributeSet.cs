@@ -1,5 +1,5 @@
 // Stand-in for the binding runtime's Android.Util.IAttributeSet peer (android.util.AttributeSet) and its invoker: the
-// attributes a layout gives a view.
+// attributes a layout gives a view; the handlers let the Java side read a managed attribute set.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -10,13 +10,13 @@ namespace Android.Util
 	public partial interface IAttributeSet : IJavaObject, IDisposable, IJavaPeerable
 	{
 		int AttributeCount {
-			[Register ("getAttributeCount", "()I", "")] get;
+			[Register ("getAttributeCount", "()I", "GetGetAttributeCountHandler:Android.Util.IAttributeSetInvoker, AndroidHost")] get;
 		}
 
-		[Register ("getAttributeName", "(I)Ljava/lang/String;", "")]
+		[Register ("getAttributeName", "(I)Ljava/lang/String;", "GetGetAttributeName_IHandler:Android.Util.IAttributeSetInvoker, AndroidHost")]
 		string? GetAttributeName (int index);
 
-		[Register ("getAttributeValue", "(I)Ljava/lang/String;", "")]
+		[Register ("getAttributeValue", "(I)Ljava/lang/String;", "GetGetAttributeValue_IHandler:Android.Util.IAttributeSetInvoker, AndroidHost")]
 		string? GetAttributeValue (int index);
 	}
 
@@ -28,6 +28,38 @@ namespace Android.Util
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Delegate? cb_getAttributeCount;
+		static Delegate? cb_getAttributeName_I;
+		static Delegate? cb_getAttributeValue_I;
+#pragma warning disable 0169
+		static Delegate GetGetAttributeCountHandler ()
+		{
+			if (cb_getAttributeCount == null)
+				cb_getAttributeCount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAttributeCount);
+			return cb_getAttributeCount;
+		}
+
+		static int n_GetAttributeCount (IntPtr jnienv, IntPtr native__this) => Java.Lang.Object.GetObject<IAttributeSet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AttributeCount;
+
+		static Delegate GetGetAttributeName_IHandler ()
+		{
+			if (cb_getAttributeName_I == null)
+				cb_getAttributeName_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_GetAttributeName_I);
+			return cb_getAttributeName_I;
+		}
+
+		static IntPtr n_GetAttributeName_I (IntPtr jnienv, IntPtr native__this, int index) => JNIEnv.NewString (Java.Lang.Object.GetObject<IAttributeSet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetAttributeName (index));
+
+		static Delegate GetGetAttributeValue_IHandler ()
+		{
+			if (cb_getAttributeValue_I == null)
+				cb_getAttributeValue_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_GetAttributeValue_I);
+			return cb_getAttributeValue_I;
+		}
+
+		static IntPtr n_GetAttributeValue_I (IntPtr jnienv, IntPtr native__this, int index) => JNIEnv.NewString (Java.Lang.Object.GetObject<IAttributeSet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetAttributeValue (index));
+#pragma warning restore 0169
 
 		public unsafe int AttributeCount => _members.InstanceMethods.InvokeAbstractInt32Method ("getAttributeCount.()I", this, null);
 
