@@ -27,6 +27,14 @@ namespace Net.Selrovio.Androidtranscoder.Format {
 			get { return _members.ManagedPeerType; }
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Validate runs before the base constructor, so a handle of the wrong Java type throws
 		/// InvalidCastException and no proxy is built.
